@@ -1,0 +1,21 @@
+using System.Linq;
+using Dominio = RalnoTia.Dominio.Entidade;
+using RalnoTia.InfraEstrutura.Data;
+using RalnoTia.Servico.Validacao;
+
+namespace RalnoTia.Servico.Servicos
+{
+    public class AjustesService : ServiceBase<Dominio.Ajustes>
+    {
+        public AjustesService(BaseContext contexto)
+            : base(contexto, new AjustesValidacao(contexto))
+                { }
+        public Dominio.Ajustes SelecionaAjuste(int forno)
+        {
+            // With no ordering, the database decides which row comes first when several match.
+            var ajuste = Selecionar().Where(p => p.Forno == forno).FirstOrDefault();
+            // Callers never receive null; an empty Ajustes stands for no match.
+            return ajuste ?? new Dominio.Ajustes();
+        }
+    }
+}

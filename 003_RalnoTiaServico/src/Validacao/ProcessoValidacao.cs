@@ -1,0 +1,26 @@
+using RalnoTia.Dominio.Entidade;
+using RalnoTia.InfraEstrutura.Data;
+using RalnoTia.Servico.Interfaces;
+
+namespace RalnoTia.Servico.Validacao
+{
+    public partial class ProcessoValidacao
+    : IEntidadeValidacao<Processo>
+    {
+        private readonly BaseContext _db;
+
+        public ProcessoValidacao(BaseContext contexto)
+        {
+            _db = contexto;
+        }
+
+        /// <summary>
+        /// Changes to Processo records always pass; this returns true without looking at the
+        /// entity.
+        /// </summary>
+        public bool ValidaAlteracao(Processo entidade)
+        {
+            return true;
+        }
+    }
+}

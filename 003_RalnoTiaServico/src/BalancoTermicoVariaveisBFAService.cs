@@ -1,4 +1,3 @@
-using RalnoTia.Dominio.Interfaces.Repositorys;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Dominio.Entidade;

@@ -1,5 +1,4 @@
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using System;
 
 namespace RalnoTia.Servico

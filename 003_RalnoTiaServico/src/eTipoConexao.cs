@@ -9,6 +9,7 @@ namespace RalnoTia.Servico
         SqlServer,
         MySql,
         Firebrid,
-        Oracle
+        Oracle,
+        ContextoSQL
     }
 }

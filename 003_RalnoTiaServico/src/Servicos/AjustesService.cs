@@ -1,10 +1,11 @@
 using System.Linq;
-using Dominio = RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 
 namespace RalnoTia.Servico.Servicos
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     public class AjustesService : ServiceBase<Dominio.Ajustes>
     {
         public AjustesService(BaseContext contexto)

@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dominio = RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 using System.Data.Entity;
 
 namespace RalnoTia.Servico.Servicos
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     public class AlarmesService : ServiceBase<Dominio.Alarmes>
     {
         public AlarmesService(BaseContext contexto)

@@ -1,9 +1,10 @@
-using Dominio = RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 
 namespace RalnoTia.Servico.Servicos
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     public class AnaliseGasTopoService : ServiceBase<Dominio.AnaliseGasTopo>
     {
         /// <summary>

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dominio = RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 
 namespace RalnoTia.Servico.Servicos
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     public class AnaliseService : ServiceBase<Dominio.Analise>
     {
         public AnaliseService(BaseContext contexto)

@@ -1,7 +1,5 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.InfraEstrutura.Database;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao
@@ -29,5 +27,9 @@ namespace RalnoTia.Servico.Validacao
             return true;
         }
 
+        public bool ValidaExclusao(Ajustes entidade)
+        {
+            return true;
+        }
     }
 }

@@ -1,7 +1,5 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interfaces.Repositorys;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao

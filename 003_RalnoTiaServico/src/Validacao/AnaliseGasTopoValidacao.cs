@@ -21,5 +21,15 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaInclusao(AnaliseGasTopo entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(AnaliseGasTopo entidade)
+        {
+            return true;
+        }
     }
 }

@@ -1,7 +1,5 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interfaces.Repositorys;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao
@@ -25,6 +23,11 @@ namespace RalnoTia.Servico.Validacao
         }
 
         public bool ValidaAlteracao(AnaliseResiduos entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(AnaliseResiduos entidade)
         {
             return true;
         }

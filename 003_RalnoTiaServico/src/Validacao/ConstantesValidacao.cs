@@ -27,5 +27,9 @@ namespace RalnoTia.Servico.Validacao
             return true;
         }
 
+        public bool ValidaExclusao(Constantes entidade)
+        {
+            return true;
+        }
     }
 }

@@ -1,6 +1,5 @@
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao

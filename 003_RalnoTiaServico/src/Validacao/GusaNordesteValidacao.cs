@@ -1,6 +1,5 @@
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao
@@ -23,5 +22,14 @@ namespace RalnoTia.Servico.Validacao
             return true;
         }
 
+        public bool ValidaInclusao(GusaNordeste entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(GusaNordeste entidade)
+        {
+            return true;
+        }
     }
 }

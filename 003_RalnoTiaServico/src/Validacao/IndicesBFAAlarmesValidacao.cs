@@ -1,7 +1,5 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interfaces.Repositorys;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.Servico.Configuracoes;
 using RalnoTia.Servico.Interfaces;
 
 namespace RalnoTia.Servico.Validacao
@@ -20,6 +18,16 @@ namespace RalnoTia.Servico.Validacao
         /// including a null one.
         /// </summary>
         public bool ValidaAlteracao(IndicesBFAAlarmes entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaInclusao(IndicesBFAAlarmes entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(IndicesBFAAlarmes entidade)
         {
             return true;
         }

@@ -1,6 +1,4 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interfaces.Repositorys;
-using RalnoTia.InfraEstrutura.Database;
 using RalnoTia.InfraEstrutura.Data;
 
 namespace RalnoTia.Servico.Validacao

@@ -21,5 +21,15 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaInclusao(Medias entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(Medias entidade)
+        {
+            return true;
+        }
     }
 }

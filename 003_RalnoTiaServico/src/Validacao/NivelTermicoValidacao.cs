@@ -27,5 +27,10 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaExclusao(NivelTermico entidade)
+        {
+            return true;
+        }
     }
 }

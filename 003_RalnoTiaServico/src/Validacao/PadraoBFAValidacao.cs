@@ -27,5 +27,10 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaExclusao(PadraoBFA entidade)
+        {
+            return true;
+        }
     }
 }

@@ -22,5 +22,15 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaInclusao(Processo entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(Processo entidade)
+        {
+            return true;
+        }
     }
 }

@@ -1,9 +1,10 @@
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Interfaces;
-using Dominio = RalnoTia.Dominio.Entidade;
 
 namespace RalnoTia.Servico.Validacao
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     /// <summary>
     /// Each method returns true without inspecting the entity, so anomaly reports are accepted on
     /// insertion, change and deletion. Dominio aliases the entity namespace.

@@ -1,4 +1,3 @@
-using Dominio = RalnoTia.Dominio.Entidade;
 using System;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Excecoes;
@@ -7,6 +6,8 @@ using System.Linq;
 
 namespace RalnoTia.Servico.Validacao
 {
+    using Dominio = RalnoTia.Dominio.Entidade;
+
     public class UsuarioValidacao :
     IEntidadeValidacao<Dominio.Usuario>, IDisposable
     {

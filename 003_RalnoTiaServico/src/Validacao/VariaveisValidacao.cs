@@ -18,5 +18,15 @@ namespace RalnoTia.Servico.Validacao
         {
             return true;
         }
+
+        public bool ValidaInclusao(Variaveis entidade)
+        {
+            return true;
+        }
+
+        public bool ValidaExclusao(Variaveis entidade)
+        {
+            return true;
+        }
     }
 }

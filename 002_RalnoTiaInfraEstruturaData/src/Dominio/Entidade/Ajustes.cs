@@ -1,0 +1,7 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class Ajustes : BaseClass
+    {
+        public int Forno { get; set; }
+    }
+}

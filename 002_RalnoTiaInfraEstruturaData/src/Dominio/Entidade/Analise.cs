@@ -1,0 +1,8 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class Analise : BaseClass
+    {
+        public int CodigoLote { get; set; }
+        public string OrigemAnalise { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class Corrida : BaseClass
+    {
+        public string Observacao { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class MatrizDadosBFAVariaveis : BaseClass
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class NotasGerencia : BaseClass
+    {
+        public string nota { get; set; }
+        public string confirmacaoLeitura { get; set; }
+    }
+}

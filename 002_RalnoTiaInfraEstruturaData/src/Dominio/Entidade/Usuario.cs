@@ -1,0 +1,9 @@
+namespace RalnoTia.Dominio.Entidade
+{
+    public class Usuario : BaseClass
+    {
+        public string Login { get; set; }
+        public string Senha { get; set; }
+        public string Nome { get; set; }
+    }
+}

@@ -2,5 +2,8 @@ namespace RalnoTia.Dominio.Entidade
 {
     public class ConfigCarga : BaseClass
     {
+        public bool? habilitado { get; set; }
+        public int? idMateriaPrima { get; set; }
+        public string nomeMaterial { get; set; }
     }
 }

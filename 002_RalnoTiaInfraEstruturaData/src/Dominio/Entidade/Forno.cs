@@ -2,5 +2,6 @@ namespace RalnoTia.Dominio.Entidade
 {
     public class Forno : BaseClass
     {
+        public string Descricao { get; set; }
     }
 }

@@ -2,5 +2,7 @@ namespace RalnoTia.Dominio.Entidade
 {
     public class MateriaPrima : BaseClass
     {
+        public string Tipo { get; set; }
+        public string SubTipo { get; set; }
     }
 }

@@ -357,6 +357,8 @@ namespace RalnoTia.WF
         private void frmPirometrias_Load(object sender, EventArgs e)
         {
             chartControl1.Series.Clear();
+            foreach (var grupo in _listaItensPirometria.GroupBy(p => p.Grupo))
+                mnuVariaveis.Nodes.Add(new TreeNode(grupo.Key, grupo.Select(p => p.Item).Distinct().Select(p => new TreeNode(p)).ToArray()));
 
             // ajustes is replaced by the stored settings for this furnace; the object created in
             // the constructor is discarded.
@@ -510,6 +512,44 @@ namespace RalnoTia.WF
                 if (splashScreenManager5.IsSplashFormVisible)
                 {
                     splashScreenManager5.CloseWaitForm();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows each live value's current reading; the variable is named after the label (lbl + name) save
+        /// for the labels listed here. A fresh context each time, so the timer sees new readings.
+        /// </summary>
+        private void CarregaVariaveis()
+        {
+            var nomes = new Dictionary<Label, string>
+            {
+                { lblEnriquecimentoO2, "EnriquecimentoO2Sopro" }, { lblPressaoTopoGas, "PressaoGasTopo" },
+                { lblTempTopoEsquerdo, "TemperaturaGasTopoEsquerda" }, { lblTempTopoDireito, "TemperaturaGasTopoDireita" },
+                { lblTotaInjecaoOxigenio, "TotalInjecaoOxigenio" }, { lblTemperatura06G1a, "Temperatura06G1" },
+                { lblTeorCOGasTopo, "TeorCoGasTopo" }, { lblTeorCO2GasTopo, "TeorCo2GasTopo" }
+            };
+            var rotulos = new[]
+            {
+                lblVazaoSopro, lblPressaoSopro, lblTemperaturaSopro, lblVazaoOxigenioSopro, lblEnriquecimentoO2, lblUmidadeSopro,
+                lblTemperaturaAmbienteAr, lblUmidadeRelativaAr, lblTemperaturaTeoricaChama, lblEnergiaCinetica, lblVelocidadeArVentaneiras,
+                lblTaxaInjecaoFinos, lblTaxaInjecaoFinosKgt, lblInjecaoNitrogenio, lblTotalInjecaoNitrogenio, lblTotaInjecaoOxigenio,
+                lblPermeabilidade, lblNivelSonda, lblTemperaturaGusa, lblPesoGusa,
+                lblTeorCOGasTopo, lblTeorCO2GasTopo, lblTeorH2GasTopo, lblTeorCH4GasTopo, lblTeorN2GasTopo, lblCOCO2, lblEtaCO,
+                lblPoderCalorificoGasTopo, lblVazaoGasTopo, lblPressaoTopoGas, lblPressaoFunilInferior, lblTemperaturaGasTopo,
+                lblTempTopoEsquerdo, lblTempTopoDireito,
+                lblTemperatura01G1, lblTemperatura02G1, lblTemperatura03G1, lblTemperatura04G1, lblTemperatura05G1, lblTemperatura06G1a,
+                lblTemperatura01G2, lblTemperatura02G2, lblTemperatura03G2, lblTemperatura04G2, lblTemperatura06G2,
+                lblTemperatura01G3, lblTemperatura02G3, lblTemperatura03G3, lblTemperatura04G3, lblTemperatura06G3
+            };
+            using (var contexto = Sessao.RetornaConexaoBD())
+            {
+                var servico = new VariaveisService(contexto);
+                foreach (var rotulo in rotulos)
+                {
+                    var variavel = servico.SelecionarVariavel(nomes.TryGetValue(rotulo, out var nome) ? nome : rotulo.Name.Substring(3), DadosUsuario.forno);
+                    if (variavel != null)
+                        rotulo.Text = Math.Round(variavel.Valor, 2).ToString();
                 }
             }
         }

@@ -1,6 +1,6 @@
 -- Schema of the plant database on SQLite: one table per entity class, one column per property.
 -- Applied by ContextoSQL when the database file does not exist yet.
-CREATE TABLE Ajustes (Id INTEGER PRIMARY KEY AUTOINCREMENT, Forno INTEGER);
+CREATE TABLE Ajustes (Id INTEGER PRIMARY KEY AUTOINCREMENT, Forno INTEGER, ConsumoEspecificoAr REAL);
 CREATE TABLE Alarmes (Id INTEGER PRIMARY KEY AUTOINCREMENT, Local TEXT, Data_Inicio DATETIME);
 CREATE TABLE Analise (Id INTEGER PRIMARY KEY AUTOINCREMENT, CodigoLote INTEGER, OrigemAnalise TEXT);
 CREATE TABLE AnaliseCarvaoVegetal (Id INTEGER PRIMARY KEY AUTOINCREMENT);

@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using RalnoTia.Dominio.Entidade;
+using RalnoTia.WF;
+using Xunit;
+
+namespace RalnoTia.Tests.Telas
+{
+    public class FrmPirometriasTests : BancoTeste
+    {
+        public FrmPirometriasTests()
+        {
+            DadosUsuario.forno = 1;
+            DadosUsuario.Nome = DadosUsuario.login = "teste";
+            DadosUsuario.Perfil = "Administrador Sistema";
+            DadosUsuario.Unidade = "Gusa";
+        }
+
+        static T Campo<T>(object tela, string nome) =>
+            (T)tela.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tela);
+
+        [Fact]
+        public void Abre_UltimaAnaliseGusaComFeNoBalancoEEscoriaDeOntem()
+        {
+            string ontem = DateTime.Now.AddDays(-1).Date.ToShortDateString();
+            Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, CodigoCorridaDia = 3, AnaliseSi = 0.9, AnaliseC = 4.2 });
+            Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, CodigoCorridaDia = 4, AnaliseC = 4.5, AnaliseSi = 0.5, AnaliseP = 0.1, AnaliseS = 0.03, AnaliseMn = 0.3 });
+            Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, CodigoCorridaDia = 5, AnaliseC = 4.4 });
+            Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = ontem, CodigoCorridaDia = 2, AnaliseCaO = 42, AnaliseIB3 = 1.234 });
+            Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = ontem, CodigoCorridaDia = 1, AnaliseCaO = 40 });
+            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "TemperaturaGusa", Forno = 1, Valor = 1450 });
+            Db.SaveChanges();
+
+            using (var tela = new frmPirometrias())
+            {
+                tela.Show();
+                Assert.Equal("4", Campo<Label>(tela, "lblNumeroCorrida").Text);
+                Assert.Equal(94.57.ToString("N2"), Campo<Label>(tela, "lblTeorFEGusa").Text);
+                Assert.Equal(42.0.ToString(), Campo<Label>(tela, "lblTeorCAOEscoria").Text);
+                Assert.Equal(1.23.ToString("0.00"), Campo<Label>(tela, "lblIB3").Text);
+                Assert.Equal(1450.0.ToString(), Campo<Label>(tela, "lblTemperaturaGusa").Text);
+            }
+        }
+
+        [Fact]
+        public void CarregaVariaveis_ValorDaVariavelNoRotulo()
+        {
+            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "VazaoSopro", Forno = 1, Valor = 3200.456 });
+            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "VazaoSopro", Forno = 2, Valor = 1 });
+            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "EnriquecimentoO2Sopro", Forno = 1, Valor = 4.5 });
+            Db.SaveChanges();
+
+            using (var tela = new frmPirometrias())
+            {
+                typeof(frmPirometrias).GetMethod("CarregaVariaveis", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, null);
+                Assert.Equal(3200.46.ToString(), Campo<Label>(tela, "lblVazaoSopro").Text);
+                Assert.Equal(4.5.ToString(), Campo<Label>(tela, "lblEnriquecimentoO2").Text);
+            }
+        }
+
+        [Fact]
+        public void FolhaDaArvore_CriaPenaDaColunaDoItem()
+        {
+            using (var tela = new frmPirometrias())
+            {
+                tela.Show();
+                Campo<TabControl>(tela, "tabControl1").SelectedIndex = 1;
+                Campo<CheckBox>(tela, "ckHistorico").Checked = true;
+                var grafico = Campo<ChartControl>(tela, "chartControl1");
+                grafico.Series.Add(new Series("anterior", ViewType.Line));
+                var arvore = Campo<TreeView>(tela, "mnuVariaveis");
+                var grupo = arvore.Nodes.Cast<TreeNode>().Single(n => n.Text == "Sopro");
+
+                arvore.SelectedNode = grupo.Nodes.Cast<TreeNode>().Single(n => n.Text == "Vazão Sopro");
+
+                // The series of VazaoSopro's legend is added; its query to the absent SQL Server fails into the handler's catch.
+                var serie = Assert.Single(grafico.Series);
+                Assert.Equal("Vazão Sopro ,Nm³/H", serie.Name);
+                Assert.Empty(serie.Points);
+            }
+        }
+    }
+}

@@ -248,6 +248,12 @@ namespace DevExpress.XtraGrid
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Table.Columns[e.ColumnIndex].Tag is GridColumn path
+                && path.FieldName?.Contains('.') == true && mainView is ColumnView pathView)
+            {
+                e.Value = Convert.ToString(pathView.GetRowCellValue(e.RowIndex, path), CultureInfo.CurrentCulture);
+                e.FormattingApplied = true;
+            }
             if (e.RowIndex >= 0 && mainView is GridView view) view.RaiseCustomDrawCell(e.RowIndex, e.CellStyle);
         }
     }
@@ -458,7 +464,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The value of the column's field in the row; null when there is no such cell.</summary>
         public object GetRowCellValue(int rowHandle, GridColumn column) =>
-            Cell(rowHandle, column, out var row) is PropertyDescriptor p ? p.GetValue(row) : null;
+            Cell(rowHandle, column, out var row) is PropertyDescriptor p ? p.GetValue(row) : ReadPath(row, column?.FieldName);
+
+        /// <summary>A nested FieldName ("Variavel.variavel") read property by property.</summary>
+        static object ReadPath(object row, string path)
+        {
+            if (row == null || path == null || !path.Contains('.')) return null;
+            foreach (var name in path.Split('.'))
+                row = row == null ? null : TypeDescriptor.GetProperties(row).Find(name, false)?.GetValue(row);
+            return row;
+        }
 
         /// <summary>Writes the value (converted to the field's type) and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)

@@ -5,5 +5,6 @@ namespace RalnoTia.Dominio.Entidade
         public bool? habilitado { get; set; }
         public int? idMateriaPrima { get; set; }
         public string nomeMaterial { get; set; }
+        public string codigoMaterial { get; set; }
     }
 }

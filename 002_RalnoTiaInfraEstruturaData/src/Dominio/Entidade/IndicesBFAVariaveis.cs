@@ -2,5 +2,6 @@ namespace RalnoTia.Dominio.Entidade
 {
     public class IndicesBFAVariaveis : BaseClass
     {
+        public string variavel { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace RalnoTia.Dominio.Entidade
         public int Forno { get; set; }
         public string TagPLC { get; set; }
         public double Valor { get; set; }
+        public string DescricaoVariavel { get; set; }
+        public double? MinimoALR { get; set; }
+        public double? MaximoALR { get; set; }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress XtraCharts, XtraPrinting and XtraPrintingLinks (DevExpress WinForms, not
 // on the package registry). ChartControl keeps its series and points and draws them plainly
-// (lines, points or bars scaled to the control, title and legend). Printing and PDF/XLS export of
+// (lines, points or bars scaled to the control, title and legend). Printing and PDF export of
 // charts are the vendor's renderer: PrintingSystem, the links and ChartControl.Print() are plain
-// stand-ins that produce nothing.
+// stand-ins that produce nothing; XLS export writes the charts' points as rows.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -229,14 +229,35 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.XtraPrintingLinks
 {
-    /// <summary>A document made of several links. Rendering and export are the vendor's: the
-    /// stand-in creates no document and writes no file.</summary>
+    /// <summary>A document made of several links. Rendering and PDF export are the vendor's: the
+    /// stand-in creates no document; ExportToXls writes each chart's title, series and points.</summary>
     public class CompositeLink
     {
         public CompositeLink(XtraPrinting.PrintingSystem printingSystem) { }
         public List<XtraPrinting.PrintableComponentLink> Links { get; } = new List<XtraPrinting.PrintableComponentLink>();
         public void CreateDocument() { }
         public void ExportToPdf(string filePath) { }
-        public void ExportToXls(string filePath) { }
+        public void ExportToXls(string filePath)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("Sheet1");
+            int r = 0;
+            foreach (var chart in Links.Select(l => l.Component).OfType<XtraCharts.ChartControl>())
+            {
+                sheet.CreateRow(r++).CreateCell(0).SetCellValue(chart.Titles.FirstOrDefault()?.Text ?? "");
+                foreach (var serie in chart.Series)
+                {
+                    sheet.CreateRow(r++).CreateCell(0).SetCellValue(serie.Name ?? "");
+                    foreach (var p in serie.Points.Where(p => p.Values.Length > 0))
+                    {
+                        var row = sheet.CreateRow(r++);
+                        row.CreateCell(0).SetCellValue(Convert.ToString(p.Argument, CultureInfo.CurrentCulture));
+                        row.CreateCell(1).SetCellValue(p.Values[0]);
+                    }
+                }
+                r++;
+            }
+            using (var file = System.IO.File.Create(filePath)) book.Write(file);
+        }
     }
 }

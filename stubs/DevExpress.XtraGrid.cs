@@ -345,13 +345,14 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    /// <summary>The columns of a view; the string indexer finds a column by FieldName.</summary>
+    /// <summary>The columns of a view; the string indexer finds a column by FieldName; either indexer gives null when there is no such column.</summary>
     public class GridColumnCollection : Collection<GridColumn>
     {
         internal GridColumnCollection(ColumnView view) { View = view; }
 
         public ColumnView View { get; }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public new GridColumn this[int index] => index >= 0 && index < Count ? base[index] : null;
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
         public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);

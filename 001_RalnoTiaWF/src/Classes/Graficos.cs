@@ -1,3 +1,9 @@
+using System;
+using System.Linq;
+using DevExpress.XtraCharts;
+using RalnoTia.Servico.Servicos;
+using RalnoTia.WF;
+
 namespace RalnoTia.Resources
 {
     /// <summary>
@@ -5,5 +11,49 @@ namespace RalnoTia.Resources
     /// </summary>
     public static class Graficos
     {
+        /// <summary>
+        /// Carbon standard of the furnace over the period (the one in force at the start included)
+        /// and the carbon target of its thermal-level loads.
+        /// </summary>
+        public static void geraGraficoCarbono(ChartControl grafico, DateTime inicio, DateTime fim, int forno)
+        {
+            var _serviceCarbonoStandard = new CarbonoStandardService(Sessao.RetornaConexaoBD());
+            var _serviceNivelTermico = new NivelTermicoService(Sessao.RetornaConexaoBD());
+
+            var padroes = _serviceCarbonoStandard.SelecionarConsulta().Where(p => p.forno == forno && p.datahora <= fim).OrderBy(p => p.datahora).ToList();
+            var anterior = padroes.LastOrDefault(p => p.datahora < inicio);
+            var serieStandard = new Series("Carbono Standard", ViewType.Line);
+            foreach (var p in padroes.Where(p => p.datahora >= inicio || p == anterior))
+            {
+                serieStandard.Points.Add(new SeriesPoint(p.datahora < inicio ? inicio : p.datahora, p.carbonoStandard));
+            }
+
+            var serieObjetivado = new Series("Carbono Objetivado", ViewType.Line);
+            foreach (var n in _serviceNivelTermico.SelecionarConsulta().Where(p => p.forno == forno && p.dataHora >= inicio && p.dataHora <= fim).OrderBy(p => p.dataHora).ToList())
+            {
+                serieObjetivado.Points.Add(new SeriesPoint(n.dataHora, n.carbonoObjetivado));
+            }
+
+            grafico.Series.Add(serieStandard);
+            grafico.Series.Add(serieObjetivado);
+            grafico.Titles[0].Text = "Carbono [kg/t]";
+        }
+
+        /// <summary>
+        /// Hot-metal temperature of the furnace's thermal-level loads over the period.
+        /// </summary>
+        public static void geraGraficoTmperaturaGusa(ChartControl grafico, DateTime inicio, DateTime fim, int forno)
+        {
+            var _serviceNivelTermico = new NivelTermicoService(Sessao.RetornaConexaoBD());
+
+            var serie = new Series("Temperatura Gusa", ViewType.Line);
+            foreach (var n in _serviceNivelTermico.SelecionarConsulta().Where(p => p.forno == forno && p.dataHora >= inicio && p.dataHora <= fim).OrderBy(p => p.dataHora).ToList())
+            {
+                serie.Points.Add(new SeriesPoint(n.dataHora, n.temperaturaGusa));
+            }
+
+            grafico.Series.Add(serie);
+            grafico.Titles[0].Text = "Temperatura Gusa [°C]";
+        }
     }
 }

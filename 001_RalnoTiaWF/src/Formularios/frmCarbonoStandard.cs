@@ -53,6 +53,7 @@ namespace RalnoTia.WF.Formularios
 
             _serviceForno = new FornoService(Sessao.RetornaConexaoBD());
             _serviceCarbonoStandard = new CarbonoStandardService(Sessao.RetornaConexaoBD());
+            _serviceBoletimCarregamento = new BoletimCarregamentoService(Sessao.RetornaConexaoBD());
             _serviceNivelTermico = new NivelTermicoService(Sessao.RetornaConexaoBD());
             _serviceBoletimCorria = new BoletimCorridaService(Sessao.RetornaConexaoBD());
             _serviceAjustes = new AjustesService(Sessao.RetornaConexaoBD());

@@ -3,5 +3,6 @@ namespace RalnoTia.Dominio.Entidade
     public class Ajustes : BaseClass
     {
         public int Forno { get; set; }
+        public string versaoMin { get; set; }
     }
 }

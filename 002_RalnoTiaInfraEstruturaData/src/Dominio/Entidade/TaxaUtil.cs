@@ -8,5 +8,7 @@ namespace RalnoTia.Dominio.Entidade
         public string Data { get; set; }
         public int nIntervalo { get; set; }
         public DateTime DataHora { get; set; }
+        public string Intervalo { get; set; }
+        public double Valor { get; set; }
     }
 }

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using RalnoTia.Dominio.Entidade;
+using RalnoTia.WF;
+using RalnoTia.WF.Formularios;
+using Xunit;
+
+namespace RalnoTia.Tests.Telas
+{
+    public class FrmCarbonoStandardTests : BancoTeste
+    {
+        private readonly frmCarbonoStandard form;
+
+        public FrmCarbonoStandardTests()
+        {
+            Db.Set<Forno>().Add(new Forno { Descricao = "Alto-Forno 1" });
+            Db.Set<NivelTermico>().Add(new NivelTermico { forno = 1, dataHora = DateTime.Now.AddHours(-1), taxaInjecao = 120, VDC = 2, gusaCarga = 10, CFCarvao = 75, umidadeCarvao = 10, carbonoDesejado = 400, pesoCarvao = 5000, temperaturaGusa = 1450, carbonoObjetivado = 455 });
+            Db.Set<CarbonoStandard>().Add(new CarbonoStandard { forno = 1, carbonoStandard = 440, datahora = DateTime.Now.AddDays(-1), horaInicio = DateTime.Now.AddDays(-1).AddHours(-2).AddMinutes(-5).ToString(), usuario = "Ana" });
+            Db.SaveChanges();
+            DadosUsuario.forno = 1;
+            DadosUsuario.nome = "Ana Silva";
+            DadosUsuario.login = "ana";
+            DadosUsuario.perfil = "Administrador Sistema";
+            DadosUsuario.unidade = "Gusa";
+            DadosUsuario.modoAutomatico = false;
+            DadosUsuario.Subida01 = 0;
+            form = new frmCarbonoStandard();
+            form.Show();
+        }
+
+        public override void Dispose()
+        {
+            form.Dispose();
+            base.Dispose();
+        }
+
+        private T Campo<T>(string nome) => (T)typeof(frmCarbonoStandard).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private void Aciona(string metodo, object sender, EventArgs e) =>
+            typeof(frmCarbonoStandard).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender, e });
+
+        /// <summary>Runs the action answering every message box (Yes, else OK) and returns their texts.</summary>
+        private static List<string> RespondendoMensagens(Action acao)
+        {
+            var textos = new List<string>();
+            var vistas = new HashSet<Form>();
+            var campos = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && vistas.Add(f)).ToList())
+                    {
+                        textos.Add((string)f.GetType().GetField("msgbox_text", campos).GetValue(f));
+                        var botoes = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", campos).GetValue(f);
+                        f.DialogResult = botoes == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                acao();
+            }
+            return textos;
+        }
+
+        [Fact]
+        public void EnterNoCarbonoMeta_CalculaPesoCarvao()
+        {
+            var caixa = Campo<TextBox>("txtCarbonoProcesso");
+            caixa.Text = "450";
+
+            Aciona("TxtCarbonoProcesso_KeyDown", caixa, new KeyEventArgs(Keys.Return));
+
+            Assert.Equal(6613.ToString("N0"), Campo<Label>("lblPesoCarvao").Text);
+        }
+
+        [Fact]
+        public void NovoStandard_FechaOAnteriorEAtualizaHoraDoBoletim()
+        {
+            var hoje = DateTime.Now.Date;
+            for (int h = 0; h < 24; h++)
+                Db.Set<BoletimCarregamento>().Add(new BoletimCarregamento { forno = 1, data = hoje.ToShortDateString(), DataHora = hoje.AddHours(h) });
+            Db.SaveChanges();
+            Campo<TextEdit>("txtCarbono").Text = "460";
+
+            var textos = RespondendoMensagens(() => Aciona("btSalvarAnomalia_Click", null, EventArgs.Empty));
+
+            Assert.Contains("Carbono Standard alterado com sucesso para 460 kg/t", textos);
+            Assert.Equal("460", Campo<Label>("lblCarbonoStandard").Text);
+            var padroes = Db.Set<CarbonoStandard>().AsNoTracking().OrderBy(p => p.Id).ToList();
+            Assert.Equal(new[] { 440.0, 460.0 }, padroes.Select(p => p.carbonoStandard));
+            Assert.StartsWith("1 Dias - 2:", padroes[0].totalHoras);
+            Assert.NotNull(padroes[0].horaFim);
+            var boletim = Db.Set<BoletimCarregamento>().AsNoTracking().OrderBy(p => p.DataHora).ToList();
+            Assert.Equal(460.0, boletim[DateTime.Now.Hour].carbonoStandart);
+            Assert.Equal(1, boletim.Count(b => b.carbonoStandart != null));
+        }
+
+        [Fact]
+        public void CarregarNivelTermico_VersaoAntigaRecusada()
+        {
+            Db.Set<Ajustes>().Add(new Ajustes { Forno = 1, versaoMin = "99.0.0.0" });
+            Db.SaveChanges();
+
+            var textos = RespondendoMensagens(() => Aciona("btCarregarNivelTermico_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "Esta Versão do BFA não pode fazer o carregamento" }, textos);
+            Assert.Equal(1, Db.Set<NivelTermico>().AsNoTracking().Count());
+        }
+
+        [Fact]
+        public void ConsultaGraficos_PeriodoInvalidoAvisaEMantemGraficos()
+        {
+            var grafico = Campo<ChartControl>("chartCarbono");
+            var series = grafico.Series.ToList();
+            Assert.Equal(new[] { 455.0 }, series[1].Points.Select(p => p.Values[0]));
+            Campo<DateEdit>("txtAte").DateTime = DateTime.Now.AddDays(1);
+
+            var textos = RespondendoMensagens(() => Aciona("btnConsultar_Click", null, EventArgs.Empty));
+
+            Assert.Equal(new[] { "Data de consulta inválida." }, textos);
+            Assert.Equal(series, grafico.Series);
+        }
+    }
+}

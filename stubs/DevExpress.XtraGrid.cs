@@ -71,7 +71,19 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; Bind(); }
+            set
+            {
+                if (dataSource is IBindingList previous) previous.ListChanged -= DataSourceListChanged;
+                dataSource = value;
+                if (dataSource is IBindingList current) current.ListChanged += DataSourceListChanged;
+                Bind();
+            }
+        }
+
+        /// <summary>The rows' fields changed (a BindingSource's first Add gives its list a type): bind again.</summary>
+        void DataSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) Bind();
         }
 
         public BaseView MainView

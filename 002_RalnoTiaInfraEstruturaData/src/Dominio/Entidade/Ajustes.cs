@@ -4,5 +4,6 @@ namespace RalnoTia.Dominio.Entidade
     {
         public int Forno { get; set; }
         public double ConsumoEspecificoAr { get; set; }
+        public string versaoMin { get; set; }
     }
 }

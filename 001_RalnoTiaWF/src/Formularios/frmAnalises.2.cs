@@ -1,13 +1,10 @@
 using DevExpress.XtraGrid.Columns;
 using RalnoTia.WF.Classes;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Repositorio.InfraEstrutura;
-using RalnoTia.Servico.Notificacao;
 using RalnoTia.Servico.Servicos;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace RalnoTia.WF.Formularios
 {
@@ -17,7 +14,7 @@ namespace RalnoTia.WF.Formularios
         {
             try
             {
-                if (bdsPrincipal.Current != null && bdsPrincipal.Current is Lote)
+                if (bdsPrincipal.Current != null && bdsPrincipal.Current is Analise)
                 {
                     var tester = (Analise)bdsPrincipal.Current;
                     // Every save restamps the analysis with the current local time, so editing an

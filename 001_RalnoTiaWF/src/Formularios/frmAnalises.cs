@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.WF.Classes.Modelo;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

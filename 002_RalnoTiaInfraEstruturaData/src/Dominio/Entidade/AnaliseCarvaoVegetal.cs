@@ -2,5 +2,6 @@ namespace RalnoTia.Dominio.Entidade
 {
     public class AnaliseCarvaoVegetal : BaseClass
     {
+        public string data { get; set; }
     }
 }

@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Data;
+
+namespace RalnoTia.WF
+{
+    /// <summary>
+    /// Conjunto tipado das análises de carvão vegetal (tabela AnaliseCarvaoVegetal do banco SQLite).
+    /// </summary>
+    public class TORTAZOBancoCarvaoVegetalDataSet1 : DataSet
+    {
+        public TORTAZOBancoCarvaoVegetalDataSet1()
+        {
+            DataSetName = "TORTAZOBancoCarvaoVegetalDataSet1";
+            Tables.Add(AnaliseCarvaoVegetal);
+        }
+
+        public AnaliseCarvaoVegetalDataTable AnaliseCarvaoVegetal { get; } = new AnaliseCarvaoVegetalDataTable();
+
+        public class AnaliseCarvaoVegetalDataTable : DataTable
+        {
+            public AnaliseCarvaoVegetalDataTable() : base("AnaliseCarvaoVegetal")
+            {
+                Columns.Add("Id", typeof(int));
+                Columns.Add("data", typeof(string));
+            }
+        }
+    }
+}
+
+namespace RalnoTia.WF.TORTAZOBancoCarvaoVegetalDataSet1TableAdapters
+{
+    public class AnaliseCarvaoVegetalTableAdapter : Component
+    {
+    }
+}

@@ -204,11 +204,11 @@ namespace RalnoTia.WF.Formularios
             this.lblNumeroCorridaDia.Location = new System.Drawing.Point(385, 11);
             this.lblNumeroCorridaDia.Name = "lblNumeroCorridaDia";
             this.lblNumeroCorridaDia.Text = "Nº corrida do dia:";
-            this.txtNumeroCorridaDia.Location = new System.Drawing.Point(480, 7);
+            this.txtNumeroCorridaDia.Location = new System.Drawing.Point(490, 7);
             this.txtNumeroCorridaDia.Name = "txtNumeroCorridaDia";
             this.txtNumeroCorridaDia.Size = new System.Drawing.Size(60, 21);
             this.txtNumeroCorridaDia.Leave += new System.EventHandler(this.txtNumeroCorridaDia_Leave);
-            this.lstCorridas.Location = new System.Drawing.Point(550, 7);
+            this.lstCorridas.Location = new System.Drawing.Point(560, 7);
             this.lstCorridas.Name = "lstCorridas";
             this.lstCorridas.Properties.DisplayMember = "CodigoCorridaDia";
             this.lstCorridas.Properties.ValueMember = "Id";
@@ -225,7 +225,7 @@ namespace RalnoTia.WF.Formularios
             this.lblOrigemGusa.Location = new System.Drawing.Point(385, 40);
             this.lblOrigemGusa.Name = "lblOrigemGusa";
             this.lblOrigemGusa.Text = "Origem:";
-            this.cbOrigemGusa.Location = new System.Drawing.Point(480, 36);
+            this.cbOrigemGusa.Location = new System.Drawing.Point(490, 36);
             this.cbOrigemGusa.Name = "cbOrigemGusa";
             this.cbOrigemGusa.Size = new System.Drawing.Size(150, 21);
             this.btExcluiAnaliseCorrida.Location = new System.Drawing.Point(795, 5);
@@ -317,6 +317,7 @@ namespace RalnoTia.WF.Formularios
             this.bandedGridColumn1.FieldName = "data";
             this.bandedGridColumn1.Name = "bandedGridColumn1";
             this.bandedGridColumn1.Visible = true;
+            this.bandedGridColumn1.Width = 150;
             // 
             // gridControl1
             // 
@@ -346,11 +347,11 @@ namespace RalnoTia.WF.Formularios
             ((System.ComponentModel.ISupportInitialize)(this.lstCorridas.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbForno.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbFornoAnaliseGas.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bdsCarvaoVegetal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bdsPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.c)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdsCarvaoVegetal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bdsPrincipal)).EndInit();
             this.pnlConteudo.ResumeLayout(false);
             this.ResumeLayout(false);
         }

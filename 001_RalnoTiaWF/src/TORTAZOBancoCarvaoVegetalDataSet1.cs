@@ -1,29 +1,12 @@
 using System.ComponentModel;
-using System.Data;
 
 namespace RalnoTia.WF
 {
     /// <summary>
-    /// Conjunto tipado das análises de carvão vegetal (tabela AnaliseCarvaoVegetal do banco SQLite).
+    /// Segundo conjunto tipado das análises de carvão vegetal: a mesma tabela.
     /// </summary>
-    public class TORTAZOBancoCarvaoVegetalDataSet1 : DataSet
+    public class TORTAZOBancoCarvaoVegetalDataSet1 : TORTAZOBancoDataSetCarvaoVegetal
     {
-        public TORTAZOBancoCarvaoVegetalDataSet1()
-        {
-            DataSetName = "TORTAZOBancoCarvaoVegetalDataSet1";
-            Tables.Add(AnaliseCarvaoVegetal);
-        }
-
-        public AnaliseCarvaoVegetalDataTable AnaliseCarvaoVegetal { get; } = new AnaliseCarvaoVegetalDataTable();
-
-        public class AnaliseCarvaoVegetalDataTable : DataTable
-        {
-            public AnaliseCarvaoVegetalDataTable() : base("AnaliseCarvaoVegetal")
-            {
-                Columns.Add("Id", typeof(int));
-                Columns.Add("data", typeof(string));
-            }
-        }
     }
 }
 

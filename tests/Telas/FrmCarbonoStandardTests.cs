@@ -20,7 +20,7 @@ namespace RalnoTia.Tests.Telas
         public FrmCarbonoStandardTests()
         {
             Db.Set<Forno>().Add(new Forno { Descricao = "Alto-Forno 1" });
-            Db.Set<NivelTermico>().Add(new NivelTermico { forno = 1, dataHora = DateTime.Now.AddHours(-1), taxaInjecao = 120, VDC = 2, gusaCarga = 10, CFCarvao = 75, umidadeCarvao = 10, carbonoDesejado = 400, pesoCarvao = 5000, temperaturaGusa = 1450, carbonoObjetivado = 455 });
+            Db.Set<NivelTermico>().Add(new NivelTermico { forno = 1, dataHora = DateTime.Today.AddTicks((DateTime.Now - DateTime.Today).Ticks / 2), taxaInjecao = 120, VDC = 2, gusaCarga = 10, CFCarvao = 75, umidadeCarvao = 10, carbonoDesejado = 400, pesoCarvao = 5000, temperaturaGusa = 1450, carbonoObjetivado = 455 });
             Db.Set<CarbonoStandard>().Add(new CarbonoStandard { forno = 1, carbonoStandard = 440, datahora = DateTime.Now.AddDays(-1), horaInicio = DateTime.Now.AddDays(-1).AddHours(-2).AddMinutes(-5).ToString(), usuario = "Ana" });
             Db.SaveChanges();
             DadosUsuario.forno = 1;

@@ -19,15 +19,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using RalnoTia.WF.Classes;
 using System.Drawing.Imaging;
-using RalnoTia.WF.Classes.Relatorio;
 using System.Drawing.Drawing2D;
-using RalnoTia.WF.Classes.Util;
-using RalnoTia.WF.Classes.Util.Controles;
 using SolidBrush = System.Drawing.SolidBrush;
 using PointF = System.Drawing.PointF;
 using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
-using RalnoTia.WF.CaminhoLocal;
 using System.Threading;
 
 
@@ -424,6 +420,78 @@ namespace RalnoTia.WF.Formularios
             _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
             _serviceConfigCarga = new ConfigCargaService(Sessao.RetornaConexaoBD());
 
+        }
+
+        /// <summary>
+        /// Material fields of BoletimLeito shown in rows 4 to 31 of the burden-change grid (null:
+        /// section header row).
+        /// </summary>
+        private static readonly string[] camposLeito = { "MF1", "MF2", "MF3", "MF4", "MF5", "MF6", "MF7", "MF8", "MF9", "MF10", "MF11", "MF12", null, "ADT1", "ADT2", null, "FU1", "FU2", "FU3", "FU4", "FU5", "FU6", "FU7", null, "RE1", "RE2", "RE3", "RE4" };
+
+        private void salvarInformacoesCarregamento()
+        {
+            c.FocusedView.CloseEditor();
+            boletimCarregamentoBindingSource.EndEdit();
+            boletimCarregamentoTableAdapter.Update(this.boletimCarregamentoDataSet.BoletimCarregamento);
+            editouCarregamento = false;
+        }
+
+        private void SalvaInformacoesCorrida()
+        {
+            gridControl2.FocusedView.CloseEditor();
+            boletimCorridaBindingSource.EndEdit();
+            boletimCorridaTableAdapter.Update(this.boletimCarregamentoDataSet.BoletimCorrida);
+            editouCorrida = false;
+        }
+
+        /// <summary>
+        /// Writes the names (column 2) and each listed charge's values (columns 3 on) back to its
+        /// BoletimLeito.
+        /// </summary>
+        private void salvaAlterecoesLeito()
+        {
+            gcAlteracaoLeito.FocusedView.CloseEditor();
+            for (int i = 0; i < listaBoletimLeito.Count; i++)
+            {
+                if (listaBoletimLeito[i] == null)
+                    continue;
+                for (int k = 0; k < camposLeito.Length; k++)
+                {
+                    if (camposLeito[k] == null)
+                        continue;
+                    typeof(BoletimLeito).GetProperty(camposLeito[k] + "_Nome").SetValue(listaBoletimLeito[i], gridView2.GetRowCellValue(k + 4, gridView2.Columns[2]).ToString());
+                    typeof(BoletimLeito).GetProperty(camposLeito[k] + "_Valor").SetValue(listaBoletimLeito[i], (double?)Convert.ToDouble(gridView2.GetRowCellValue(k + 4, gridView2.Columns[i + 3])));
+                }
+                _serviceBoletimLeito.Alterar(listaBoletimLeito[i]);
+            }
+            totalizaBoletimLeito();
+            editouAlteracao = false;
+        }
+
+        /// <summary>
+        /// Column "Conta" of each material row gets the sum of its charge columns; the "Total
+        /// Minério" row gets the sum of the ferrous rows.
+        /// </summary>
+        private void totalizaBoletimLeito()
+        {
+            var tabela = (System.Data.DataTable)gcAlteracaoLeito.DataSource;
+            int conta = tabela.Columns.Count - 1;
+            double totalMinerio = 0;
+            for (int r = 0; r < tabela.Rows.Count; r++)
+            {
+                if (tabela.Rows[r][0].ToString() == "-1")
+                    continue;
+                double soma = 0, valor;
+                for (int j = 3; j < conta; j++)
+                {
+                    if (double.TryParse(tabela.Rows[r][j].ToString(), out valor))
+                        soma += valor;
+                }
+                tabela.Rows[r][conta] = string.Format("{0:N0}", soma);
+                if (r < 16)
+                    totalMinerio += soma;
+            }
+            tabela.Rows[32][conta] = string.Format("{0:N0}", totalMinerio);
         }
     }
 }

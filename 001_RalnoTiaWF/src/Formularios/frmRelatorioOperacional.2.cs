@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
-using RalnoTia.WF.Core;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
@@ -13,7 +12,6 @@ using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Linq;
-using RalnoTia.WF.Core.Model;
 using DevExpress.XtraGrid.Views.Base;
 using RalnoTia.WF.BoletimCarregamentoDataSetTableAdapters;
 using DevExpress.XtraSplashScreen;
@@ -27,37 +25,6 @@ namespace RalnoTia.WF.Formularios
 {
     public partial class frmRelatorioOperacional : Form
     {
-         private readonly ServiceAnaliseCorrida _serviceAnaliseCorrida;
-        private readonly BoletimCorridaService _serviceBoletimCorrida;
-        private readonly ServiceAnaliseEscoria _serviceAnaliseEscoria;
-        private readonly UsuarioService _serviceUsuario;
-
-        Point CordenadasMain = new Point();
-
-        private DevExpress.XtraGrid.GridControl c;
-        private DevExpress.XtraEditors.DateEdit dtConsultaBoletim;
-        private DevExpress.XtraGrid.GridControl gridControl2;
-        private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView advBandedGridView1;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn corSupervisor;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn corN;
-        private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView advBandedGridView2;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn cargaCargaHora;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn finosTaxaKgh;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn ritimoProducao;
-        private BoletimCarregamentoDataSet boletimCarregamentoDataSet;
-        private RalnoTia.WF.BoletimCarregamentoDataSetTableAdapters.BoletimCarregamentoTableAdapter boletimCarregamentoTableAdapter;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox cbSupervisor;
-        private System.Windows.Forms.TabPage Relatório;
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
-        private BoletimCarregamentoDataSetTableAdapters.BoletimCorridaTableAdapter boletimCorridaTableAdapter;
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer2;
-        private System.Windows.Forms.Panel painelFechamento;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand OrigemGusa;
-        private bool editouCorrida;
-        private bool editouCarregamento;
-        private bool editouAlteracao;
-
         private void FillboletimCorridas(string data)
         {
             List<AnaliseCorrida> analisesFiltradas = new List<AnaliseCorrida>();

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interface.Repositorio;
 using RalnoTia.Servico.Servicos;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using System;
+
 namespace RalnoTia.Dominio.Entidade
 {
     public class BoletimCorrida : BaseClass
@@ -21,5 +23,16 @@ namespace RalnoTia.Dominio.Entidade
         public double? escoriaMnO { get; set; }
         public double? escoriaSiO2 { get; set; }
         public double? escoriaIF { get; set; }
+        public DateTime? inicio { get; set; }
+        public DateTime? final { get; set; }
+        public string duracao { get; set; }
+        public int? fundidasInicio { get; set; }
+        public int? fundidasFim { get; set; }
+        public double? fundidasNumero { get; set; }
+        public double? fundidasGusaCarga { get; set; }
+        public double? pesoReal { get; set; }
+        public double? pesoAcumulado { get; set; }
+        public double? pesoPreviso { get; set; }
+        public double? ritimoProducao { get; set; }
     }
 }

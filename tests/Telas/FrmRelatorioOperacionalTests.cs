@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using RalnoTia.Dominio.Entidade;
+using RalnoTia.Servico.Servicos;
+using RalnoTia.WF;
+using RalnoTia.WF.Formularios;
+using Xunit;
+
+namespace RalnoTia.Tests.Telas
+{
+    public class FrmRelatorioOperacionalTests : BancoTeste
+    {
+        private static readonly string Hoje = DateTime.Today.ToShortDateString();
+        private frmRelatorioOperacional form;
+
+        public FrmRelatorioOperacionalTests()
+        {
+            DadosUsuario.forno = 1;
+            DadosUsuario.Nome = "Ana Souza";
+            DadosUsuario.login = "ana";
+            DadosUsuario.Perfil = "Supervisor";
+            DadosUsuario.Unidade = "Gusa";
+            var hora = DateTime.Today;
+            var carregamento = new BoletimCarregamentoService(Db);
+            carregamento.Incluir(new BoletimCarregamento { forno = 1, data = Hoje, DataHora = hora, intervaloHora = "00:00 - 01:00", cargaCargaHora = 2, cargaAcumulado = 2, carvaoPesoAcumulado = 100 });
+            carregamento.Incluir(new BoletimCarregamento { forno = 1, data = Hoje, DataHora = hora.AddHours(1), intervaloHora = "01:00 - 02:00", cargaAcumulado = 4 });
+            carregamento.Incluir(new BoletimCarregamento { forno = 2, data = Hoje, DataHora = hora, intervaloHora = "forno 2" });
+            carregamento.Incluir(new BoletimCarregamento { forno = 1, data = hora.AddDays(-1).ToShortDateString(), DataHora = hora.AddDays(-1), intervaloHora = "ontem" });
+            var corridas = new BoletimCorridaService(Db);
+            corridas.Incluir(new BoletimCorrida { forno = 1, data = Hoje, numeroCorridaDia = 1, inicio = hora.AddHours(8).AddMinutes(10), final = hora.AddHours(9).AddMinutes(25), fundidasNumero = 5, fundidasGusaCarga = 30, pesoReal = 150, pesoAcumulado = 150 });
+            corridas.Incluir(new BoletimCorrida { forno = 1, data = Hoje, numeroCorridaDia = 2, inicio = hora.AddHours(11), final = hora.AddHours(12), fundidasNumero = 0, fundidasGusaCarga = 30, pesoReal = 160, pesoAcumulado = 310 });
+            corridas.Incluir(new BoletimCorrida { forno = 2, data = Hoje, numeroCorridaDia = 1 });
+        }
+
+        public override void Dispose()
+        {
+            form?.Dispose();
+            base.Dispose();
+        }
+
+        private T Campo<T>(string nome) =>
+            (T)typeof(frmRelatorioOperacional).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private void Executa(string metodo) =>
+            typeof(frmRelatorioOperacional).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        private void Abre()
+        {
+            form = new frmRelatorioOperacional();
+            form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>Answers Yes to the message boxes the action shows.</summary>
+        private static void RespondeSim(Action acao)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    caixa.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            try { acao(); }
+            finally { timer.Dispose(); }
+        }
+
+        private BoletimCorrida Corrida(int numero) =>
+            Db.Set<BoletimCorrida>().AsNoTracking().Single(b => b.forno == 1 && b.numeroCorridaDia == numero);
+
+        [Fact]
+        public void Load_MostraCarregamentoECorridasDoDiaDoForno()
+        {
+            Abre();
+            var carga = Campo<AdvBandedGridView>("advBandedGridView2");
+            var corrida = Campo<AdvBandedGridView>("advBandedGridView1");
+
+            Assert.Equal(2, carga.DataRowCount);
+            Assert.Equal("01:00 - 02:00", carga.GetRowCellValue(1, carga.Columns.ColumnByFieldName("intervaloHora")));
+            Assert.Equal(2, corrida.DataRowCount);
+            Assert.Equal(160.0, corrida.GetRowCellValue(1, corrida.Columns.ColumnByFieldName("pesoReal")));
+        }
+
+        [Fact]
+        public void CelulaDaCorrida_RecalculaDuracaoPesoAcumuladoERitmo()
+        {
+            Abre();
+            var view = Campo<AdvBandedGridView>("advBandedGridView1");
+
+            view.SetRowCellValue(0, view.Columns.ColumnByFieldName("pesoReal"), 140);
+
+            Assert.Equal("01:15:00", view.GetRowCellValue(0, view.Columns.ColumnByFieldName("duracao")));
+            Assert.Equal(300.0, view.GetRowCellValue(1, view.Columns.ColumnByFieldName("pesoAcumulado")));
+            Assert.Equal(300.0 / (720 + 120) * 1440, (double)view.GetRowCellValue(1, view.Columns.ColumnByFieldName("ritimoProducao")), 6);
+        }
+
+        [Fact]
+        public void Quebra_ForaDe0a100_Recusada()
+        {
+            new BoletimFechamentoDiaService(Db).Incluir(new BoletimFechamentoDia { forno = 1, data = Hoje, datahora = DateTime.Now });
+            Abre();
+            Executa("btAddInformacoes_Click");
+            var view = Campo<GridView>("gridView3");
+
+            RespondeSim(() => view.SetRowCellValue(0, view.Columns["Quebra"], 150));
+
+            Assert.Equal(0.0, view.GetRowCellValue(0, view.Columns["Quebra"]));
+        }
+
+        [Fact]
+        public void VisualizaFechamento_GravaFechamentoDoDia()
+        {
+            Abre();
+            Campo<TabControl>("tabControl1").SelectedIndex = 3;
+            Executa("btAddInformacoes_Click");
+            var view = Campo<GridView>("gridView3");
+            view.SetRowCellValue(0, view.Columns["Quebra"], 12);
+
+            RespondeSim(() => Executa("btVisualizaFechamento_Click"));
+
+            var fechamento = Db.Set<BoletimFechamentoDia>().AsNoTracking().Single(b => b.forno == 1 && b.data == Hoje);
+            Assert.Equal(12, fechamento.fechamentoGusa2);
+            Assert.Equal(310, fechamento.fechamentoGusa1);
+            Assert.Equal(100.0 / 310, fechamento.fechamentoCarbono2.Value, 6);
+        }
+
+        [Fact]
+        public void TrocaDeAba_ComCorridaEditada_SalvaQuandoUsuarioConfirma()
+        {
+            Abre();
+            var view = Campo<AdvBandedGridView>("advBandedGridView1");
+            view.SetRowCellValue(0, view.Columns.ColumnByFieldName("pesoReal"), 140);
+
+            RespondeSim(() => Campo<TabControl>("tabControl1").SelectedIndex = 4);
+
+            Assert.Equal(140, Corrida(1).pesoReal);
+            Assert.Equal(300, Corrida(2).pesoAcumulado);
+        }
+    }
+}

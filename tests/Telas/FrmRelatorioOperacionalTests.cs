@@ -129,6 +129,26 @@ namespace RalnoTia.Tests.Telas
         }
 
         [Fact]
+        public void AlteracoesLeito_TotalizaMateriaisNaColunaConta()
+        {
+            var servico = new BoletimLeitoService(Db);
+            foreach (var sinter in new[] { 5000.0, 5100.0 })
+            {
+                var leito = new BoletimLeito { forno = 1, data = Hoje, datahora = DateTime.Now, leitoNumero = (int)sinter, leitoHora = DateTime.Now, GusaCarga = 2 };
+                foreach (var valor in typeof(BoletimLeito).GetProperties().Where(p => p.Name.EndsWith("_Valor")))
+                    valor.SetValue(leito, 0.0);
+                leito.MF1_Valor = sinter;
+                leito.MF2_Valor = 2000;
+                servico.Incluir(leito);
+            }
+            Abre();
+            var view = Campo<GridView>("gridView2");
+
+            Assert.Equal(string.Format("{0:N0}", 10100), view.GetRowCellValue(4, view.Columns[15]));
+            Assert.Equal(string.Format("{0:N0}", 14100), view.GetRowCellValue(32, view.Columns[15]));
+        }
+
+        [Fact]
         public void TrocaDeAba_ComCorridaEditada_SalvaQuandoUsuarioConfirma()
         {
             Abre();

@@ -487,7 +487,7 @@ namespace RalnoTia.WF.Formularios
             if (opcoes2.ShowDialog() == DialogResult.OK && opcoes2.FileName != "")
             {
                 advBandedGridView1.ExportToXls(opcoes2.FileName);
-                MessageBox.Show("Boletim Carregamento exportado com sucesso.", "TORTAZO Expert System", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Boletim Corrida exportado com sucesso.", "TORTAZO Expert System", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

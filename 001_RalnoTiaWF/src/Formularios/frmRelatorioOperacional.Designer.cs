@@ -657,7 +657,7 @@ namespace RalnoTia.WF.Formularios
             this.corEscoriaIF,
             this.corEscoriaFechamento});
             this.advBandedGridView1.Name = "advBandedGridView1";
-            this.Nº.Caption = "Nº";
+            this.Nº.Caption = " ";
             this.Nº.Columns.Add(this.corN);
             this.Nº.Name = "Nº";
             this.Nº.VisibleIndex = 0;

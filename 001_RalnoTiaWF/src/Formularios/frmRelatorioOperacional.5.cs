@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interface.Repositorio;
 using RalnoTia.Servico.Servicos;
 using System;
 using System.Collections.Generic;
@@ -488,7 +487,7 @@ namespace RalnoTia.WF.Formularios
             if (opcoes2.ShowDialog() == DialogResult.OK && opcoes2.FileName != "")
             {
                 advBandedGridView1.ExportToXls(opcoes2.FileName);
-                MessageBox.Show("Boletim Carregamento exportado com sucesso.", "TORTAZO Expert System", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Boletim Corrida exportado com sucesso.", "TORTAZO Expert System", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

@@ -64,7 +64,7 @@ namespace RalnoTia.WF.Modelo
                 BaseClass objBase = (BaseClass)bdsPrincipal.Current;
                 // Id 0 marks a record not yet stored, so it is inserted; any other Id is updated.
                 // Success means the service returned non-null.
-                return objBase.Id == 0 ? _servico.Incluir(objBase) != null : _servico.Alterar(objBase) != null;
+                return objBase.Id == 0 ? _servico.Incluir((dynamic)objBase) != null : _servico.Alterar((dynamic)objBase) != null;
             }
 
             return false;

@@ -4,5 +4,6 @@ namespace RalnoTia.Dominio.Entidade
     {
         public string Tipo { get; set; }
         public string SubTipo { get; set; }
+        public string Nome { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace RalnoTia.Dominio.Entidade
         public string Login { get; set; }
         public string Senha { get; set; }
         public string Nome { get; set; }
+        public string Perfil { get; set; }
     }
 }

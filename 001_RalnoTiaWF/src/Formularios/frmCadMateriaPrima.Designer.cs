@@ -99,6 +99,7 @@ namespace RalnoTia.WF.Formularios
             // bdsPrincipal
             // 
             this.bdsPrincipal.CurrentChanged += new System.EventHandler(this.bdsPrincipal_CurrentChanged);
+            this.bdsPrincipal.PositionChanged += new System.EventHandler(this.bdsPrincipal_CurrentChanged);
             // 
             // pnlConteudo
             // 

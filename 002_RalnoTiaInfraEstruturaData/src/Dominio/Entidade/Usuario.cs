@@ -6,5 +6,6 @@ namespace RalnoTia.Dominio.Entidade
         public string Senha { get; set; }
         public string Nome { get; set; }
         public string Perfil { get; set; }
+        public int? GrupoId { get; set; }
     }
 }

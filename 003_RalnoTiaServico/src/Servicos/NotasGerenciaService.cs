@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 
@@ -10,5 +12,14 @@ namespace RalnoTia.Servico.Servicos
         public NotasGerenciaService(BaseContext contexto)
             : base(contexto, new NotasGerenciaValidacao(contexto))
                 { }
+
+        /// <summary>
+        /// The notes screen records readings through its own context, so the main window's
+        /// long-lived one reads the stored values rather than its first copies.
+        /// </summary>
+        public override IEnumerable<Dominio.NotasGerencia> Selecionar()
+        {
+            return SelecionarConsultaAsNoTraking().ToList();
+        }
     }
 }

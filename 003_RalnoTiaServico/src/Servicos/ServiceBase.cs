@@ -53,7 +53,7 @@ namespace RalnoTia.Servico.Servicos
             return _db.Set<T>().Find(Id);
         }
 
-        public IEnumerable<T> Selecionar()
+        public virtual IEnumerable<T> Selecionar()
         {
             return _db.Set<T>().ToList();
         }

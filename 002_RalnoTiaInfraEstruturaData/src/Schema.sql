@@ -51,7 +51,9 @@ CREATE TABLE TaxaUtil (Id INTEGER PRIMARY KEY AUTOINCREMENT, Forno INTEGER, Data
 CREATE TABLE Unidade (Id INTEGER PRIMARY KEY AUTOINCREMENT);
 CREATE TABLE Usuario (Id INTEGER PRIMARY KEY AUTOINCREMENT, Login TEXT, Senha TEXT, Nome TEXT, Perfil TEXT, GrupoId INTEGER);
 CREATE TABLE Variaveis (Id INTEGER PRIMARY KEY AUTOINCREMENT, Variavel TEXT, Forno INTEGER, TagPLC TEXT, Valor REAL, DescricaoVariavel TEXT, MinimoALR REAL, MaximoALR REAL);
--- First start: one group, the furnaces (Id n = "Forno n") and the administrator (admin/admin).
+-- First start: one group, the furnaces (Id n = "Forno n") with a first, empty thermal level (the
+-- thermal-control screen reads the latest one) and the administrator (admin/admin).
 INSERT INTO Grupo (Id) VALUES (1);
 INSERT INTO Forno (Id, Descricao) VALUES (1, 'Forno 1'), (2, 'Forno 2'), (3, 'Forno 3');
 INSERT INTO Usuario (Login, Senha, Nome, Perfil, GrupoId) VALUES ('admin', 'admin', 'Administrador', 'Administrador Sistema', 1);
+INSERT INTO NivelTermico (forno, dataHora, modo, gusaCarga, taxaInjecao, VDC, CFCarvao, umidadeCarvao, carbonoDesejado, pesoCarvao, temperaturaGusa, carbonoObjetivado, reservaCarbono, reservaCarvao, carbonoStandard, carvaoDesejado) SELECT Id, '2026-01-01 00:00:00', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0 FROM Forno;

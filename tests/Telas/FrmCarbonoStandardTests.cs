@@ -106,11 +106,12 @@ namespace RalnoTia.Tests.Telas
         {
             Db.Set<Ajustes>().Add(new Ajustes { Forno = 1, versaoMin = "99.0.0.0" });
             Db.SaveChanges();
+            var niveis = Db.Set<NivelTermico>().AsNoTracking().Count();
 
             var textos = RespondendoMensagens(() => Aciona("btCarregarNivelTermico_Click", null, EventArgs.Empty));
 
             Assert.Equal(new[] { "Esta Versão do BFA não pode fazer o carregamento" }, textos);
-            Assert.Equal(1, Db.Set<NivelTermico>().AsNoTracking().Count());
+            Assert.Equal(niveis, Db.Set<NivelTermico>().AsNoTracking().Count());
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -14,7 +13,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class FrmAnalisesTests : BancoTeste
+    public class FrmAnalisesTests : TelaTeste
     {
         private static readonly string Hoje = DateTime.Now.Date.ToShortDateString();
         private static readonly string Ontem = DateTime.Now.Date.AddDays(-1).ToShortDateString();
@@ -25,16 +24,6 @@ namespace RalnoTia.Tests.Telas
             DadosUsuario.Nome = DadosUsuario.login = "tester";
             DadosUsuario.Perfil = "Operador";
             DadosUsuario.Unidade = "Gusa";
-        }
-
-        private static T Campo<T>(object form, string nome)
-        {
-            for (var tipo = form.GetType(); tipo != null; tipo = tipo.BaseType)
-            {
-                var campo = tipo.GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (campo != null) return (T)campo.GetValue(form);
-            }
-            throw new MissingFieldException(nome);
         }
 
         private static string[] Coluna(GridControl grade, string campo)
@@ -96,14 +85,13 @@ namespace RalnoTia.Tests.Telas
             using (var frm = new frmAnalises())
             {
                 frm.Show();
-                var salvar = typeof(frmAnalises).GetMethod("Salvar", BindingFlags.NonPublic | BindingFlags.Instance);
                 var bds = Campo<BindingSource>(frm, "bdsPrincipal");
 
                 ((Analise)bds.Current).OrigemAnalise = "Externa";
-                Assert.True((bool)salvar.Invoke(frm, null));
+                Assert.True((bool)Aciona(frm, "Salvar"));
 
                 bds.Position = bds.Add(new Analise { CodigoLote = 8, OrigemAnalise = "Fornecedor" });
-                Assert.True((bool)salvar.Invoke(frm, null));
+                Assert.True((bool)Aciona(frm, "Salvar"));
             }
 
             var gravadas = Db.Analise.AsNoTracking().OrderBy(a => a.Id).ToList();

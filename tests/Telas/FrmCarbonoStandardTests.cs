@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -13,7 +12,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class FrmCarbonoStandardTests : BancoTeste
+    public class FrmCarbonoStandardTests : TelaTeste
     {
         private readonly frmCarbonoStandard form;
 
@@ -40,43 +39,15 @@ namespace RalnoTia.Tests.Telas
             base.Dispose();
         }
 
-        private T Campo<T>(string nome) => (T)typeof(frmCarbonoStandard).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        private void Aciona(string metodo, object sender, EventArgs e) =>
-            typeof(frmCarbonoStandard).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender, e });
-
-        /// <summary>Runs the action answering every message box (Yes, else OK) and returns their texts.</summary>
-        private static List<string> RespondendoMensagens(Action acao)
-        {
-            var textos = new List<string>();
-            var vistas = new HashSet<Form>();
-            var campos = BindingFlags.NonPublic | BindingFlags.Instance;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && vistas.Add(f)).ToList())
-                    {
-                        textos.Add((string)f.GetType().GetField("msgbox_text", campos).GetValue(f));
-                        var botoes = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", campos).GetValue(f);
-                        f.DialogResult = botoes == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                acao();
-            }
-            return textos;
-        }
-
         [Fact]
         public void EnterNoCarbonoMeta_CalculaPesoCarvao()
         {
-            var caixa = Campo<TextBox>("txtCarbonoProcesso");
+            var caixa = Campo<TextBox>(form, "txtCarbonoProcesso");
             caixa.Text = "450";
 
-            Aciona("TxtCarbonoProcesso_KeyDown", caixa, new KeyEventArgs(Keys.Return));
+            Aciona(form, "TxtCarbonoProcesso_KeyDown", caixa, new KeyEventArgs(Keys.Return));
 
-            Assert.Equal(6613.ToString("N0"), Campo<Label>("lblPesoCarvao").Text);
+            Assert.Equal(6613.ToString("N0"), Campo<Label>(form, "lblPesoCarvao").Text);
         }
 
         [Fact]
@@ -86,12 +57,12 @@ namespace RalnoTia.Tests.Telas
             for (int h = 0; h < 24; h++)
                 Db.Set<BoletimCarregamento>().Add(new BoletimCarregamento { forno = 1, data = hoje.ToShortDateString(), DataHora = hoje.AddHours(h) });
             Db.SaveChanges();
-            Campo<TextEdit>("txtCarbono").Text = "460";
+            Campo<TextEdit>(form, "txtCarbono").Text = "460";
 
-            var textos = RespondendoMensagens(() => Aciona("btSalvarAnomalia_Click", null, EventArgs.Empty));
+            var textos = Respondendo(() => Aciona(form, "btSalvarAnomalia_Click", null, EventArgs.Empty));
 
             Assert.Contains("Carbono Standard alterado com sucesso para 460 kg/t", textos);
-            Assert.Equal("460", Campo<Label>("lblCarbonoStandard").Text);
+            Assert.Equal("460", Campo<Label>(form, "lblCarbonoStandard").Text);
             var padroes = Db.Set<CarbonoStandard>().AsNoTracking().OrderBy(p => p.Id).ToList();
             Assert.Equal(new[] { 440.0, 460.0 }, padroes.Select(p => p.carbonoStandard));
             Assert.StartsWith("1 Dias - 2:", padroes[0].totalHoras);
@@ -108,7 +79,7 @@ namespace RalnoTia.Tests.Telas
             Db.SaveChanges();
             var niveis = Db.Set<NivelTermico>().AsNoTracking().Count();
 
-            var textos = RespondendoMensagens(() => Aciona("btCarregarNivelTermico_Click", null, EventArgs.Empty));
+            var textos = Respondendo(() => Aciona(form, "btCarregarNivelTermico_Click", null, EventArgs.Empty));
 
             Assert.Equal(new[] { "Esta Versão do BFA não pode fazer o carregamento" }, textos);
             Assert.Equal(niveis, Db.Set<NivelTermico>().AsNoTracking().Count());
@@ -117,12 +88,12 @@ namespace RalnoTia.Tests.Telas
         [Fact]
         public void ConsultaGraficos_PeriodoInvalidoAvisaEMantemGraficos()
         {
-            var grafico = Campo<ChartControl>("chartCarbono");
+            var grafico = Campo<ChartControl>(form, "chartCarbono");
             var series = grafico.Series.ToList();
             Assert.Equal(new[] { 455.0 }, series[1].Points.Select(p => p.Values[0]));
-            Campo<DateEdit>("txtAte").DateTime = DateTime.Now.AddDays(1);
+            Campo<DateEdit>(form, "txtAte").DateTime = DateTime.Now.AddDays(1);
 
-            var textos = RespondendoMensagens(() => Aciona("btnConsultar_Click", null, EventArgs.Empty));
+            var textos = Respondendo(() => Aciona(form, "btnConsultar_Click", null, EventArgs.Empty));
 
             Assert.Equal(new[] { "Data de consulta inválida." }, textos);
             Assert.Equal(series, grafico.Series);

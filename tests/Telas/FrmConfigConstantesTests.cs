@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -12,7 +11,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class FrmConfigConstantesTests : BancoTeste
+    public class FrmConfigConstantesTests : TelaTeste
     {
         private readonly frmConfigConstantes _form;
 
@@ -36,35 +35,21 @@ namespace RalnoTia.Tests.Telas
             base.Dispose();
         }
 
-        private T Campo<T>(string nome) =>
-            (T)typeof(frmConfigConstantes).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
-
         /// <summary>Runs a save handler, closing the message it shows.</summary>
-        private void Salva(string handler)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != _form).ToList())
-                    f.Close();
-            };
-            timer.Start();
-            typeof(frmConfigConstantes).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, new object[] { null, EventArgs.Empty });
-            timer.Dispose();
-        }
+        private void Salva(string handler) => Respondendo(() => Aciona(_form, handler, null, EventArgs.Empty));
 
         [Fact]
         public void Load_MostraConstante()
         {
-            var view = Campo<GridView>("gridView2");
-            Assert.Equal("PerdaCalor", view.GetRowCellValue(0, Campo<GridColumn>("bandedGridColumn1")));
-            Assert.Equal(1.5, view.GetRowCellValue(0, Campo<GridColumn>("bandedGridColumn3")));
+            var view = Campo<GridView>(_form, "gridView2");
+            Assert.Equal("PerdaCalor", view.GetRowCellValue(0, Campo<GridColumn>(_form, "bandedGridColumn1")));
+            Assert.Equal(1.5, view.GetRowCellValue(0, Campo<GridColumn>(_form, "bandedGridColumn3")));
         }
 
         [Fact]
         public void Salvar_GravaConstanteEditada()
         {
-            Campo<GridView>("gridView2").SetRowCellValue(0, Campo<GridColumn>("bandedGridColumn3"), 2.75);
+            Campo<GridView>(_form, "gridView2").SetRowCellValue(0, Campo<GridColumn>(_form, "bandedGridColumn3"), 2.75);
             Salva("btnSalvar_Click_1");
             Assert.Equal(2.75, Db.Set<Constantes>().AsNoTracking().Single().Valor);
         }
@@ -72,7 +57,7 @@ namespace RalnoTia.Tests.Telas
         [Fact]
         public void SalvarCargas_GravaHabilitado()
         {
-            Campo<GridView>("viewConfigCarga").SetRowCellValue(0, Campo<GridColumn>("habilitado"), true);
+            Campo<GridView>(_form, "viewConfigCarga").SetRowCellValue(0, Campo<GridColumn>(_form, "habilitado"), true);
             Salva("btSalvarCargas_Click");
             Assert.True(Db.Set<ConfigCarga>().AsNoTracking().Single().habilitado);
         }
@@ -80,7 +65,7 @@ namespace RalnoTia.Tests.Telas
         [Fact]
         public void SalvarAlarmes_GravaLimite()
         {
-            Campo<GridView>("gridView4").SetRowCellValue(0, Campo<GridColumn>("alarmeMaximoInst"), 95.0);
+            Campo<GridView>(_form, "gridView4").SetRowCellValue(0, Campo<GridColumn>(_form, "alarmeMaximoInst"), 95.0);
             Salva("BtnSalvarAlarmes_Click");
             Assert.Equal(95.0, Db.Set<Variaveis>().AsNoTracking().Single().MaximoALR);
         }

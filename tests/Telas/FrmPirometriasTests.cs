@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using RalnoTia.Dominio.Entidade;
@@ -9,7 +8,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class FrmPirometriasTests : BancoTeste
+    public class FrmPirometriasTests : TelaTeste
     {
         public FrmPirometriasTests()
         {
@@ -18,9 +17,6 @@ namespace RalnoTia.Tests.Telas
             DadosUsuario.Perfil = "Administrador Sistema";
             DadosUsuario.Unidade = "Gusa";
         }
-
-        static T Campo<T>(object tela, string nome) =>
-            (T)tela.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tela);
 
         [Fact]
         public void Abre_UltimaAnaliseGusaComFeNoBalancoEEscoriaDeOntem()
@@ -55,7 +51,7 @@ namespace RalnoTia.Tests.Telas
 
             using (var tela = new frmPirometrias())
             {
-                typeof(frmPirometrias).GetMethod("CarregaVariaveis", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, null);
+                Aciona(tela, "CarregaVariaveis");
                 Assert.Equal(3200.46.ToString(), Campo<Label>(tela, "lblVazaoSopro").Text);
                 Assert.Equal(4.5.ToString(), Campo<Label>(tela, "lblEnriquecimentoO2").Text);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -12,7 +11,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class FrmRelatorioOperacionalTests : BancoTeste
+    public class FrmRelatorioOperacionalTests : TelaTeste
     {
         private static readonly string Hoje = DateTime.Today.ToShortDateString();
         private frmRelatorioOperacional form;
@@ -42,31 +41,13 @@ namespace RalnoTia.Tests.Telas
             base.Dispose();
         }
 
-        private T Campo<T>(string nome) =>
-            (T)typeof(frmRelatorioOperacional).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        private void Executa(string metodo) =>
-            typeof(frmRelatorioOperacional).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        private void Executa(string metodo) => Aciona(form, metodo, form, EventArgs.Empty);
 
         private void Abre()
         {
             form = new frmRelatorioOperacional();
             form.Show();
             Application.DoEvents();
-        }
-
-        /// <summary>Answers Yes to the message boxes the action shows.</summary>
-        private static void RespondeSim(Action acao)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var caixa in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    caixa.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-            try { acao(); }
-            finally { timer.Dispose(); }
         }
 
         private BoletimCorrida Corrida(int numero) =>
@@ -76,8 +57,8 @@ namespace RalnoTia.Tests.Telas
         public void Load_MostraCarregamentoECorridasDoDiaDoForno()
         {
             Abre();
-            var carga = Campo<AdvBandedGridView>("advBandedGridView2");
-            var corrida = Campo<AdvBandedGridView>("advBandedGridView1");
+            var carga = Campo<AdvBandedGridView>(form, "advBandedGridView2");
+            var corrida = Campo<AdvBandedGridView>(form, "advBandedGridView1");
 
             Assert.Equal(2, carga.DataRowCount);
             Assert.Equal("01:00 - 02:00", carga.GetRowCellValue(1, carga.Columns.ColumnByFieldName("intervaloHora")));
@@ -89,7 +70,7 @@ namespace RalnoTia.Tests.Telas
         public void CelulaDaCorrida_RecalculaDuracaoPesoAcumuladoERitmo()
         {
             Abre();
-            var view = Campo<AdvBandedGridView>("advBandedGridView1");
+            var view = Campo<AdvBandedGridView>(form, "advBandedGridView1");
 
             view.SetRowCellValue(0, view.Columns.ColumnByFieldName("pesoReal"), 140);
 
@@ -104,9 +85,9 @@ namespace RalnoTia.Tests.Telas
             new BoletimFechamentoDiaService(Db).Incluir(new BoletimFechamentoDia { forno = 1, data = Hoje, datahora = DateTime.Now });
             Abre();
             Executa("btAddInformacoes_Click");
-            var view = Campo<GridView>("gridView3");
+            var view = Campo<GridView>(form, "gridView3");
 
-            RespondeSim(() => view.SetRowCellValue(0, view.Columns["Quebra"], 150));
+            Respondendo(() => view.SetRowCellValue(0, view.Columns["Quebra"], 150));
 
             Assert.Equal(0.0, view.GetRowCellValue(0, view.Columns["Quebra"]));
         }
@@ -115,12 +96,12 @@ namespace RalnoTia.Tests.Telas
         public void VisualizaFechamento_GravaFechamentoDoDia()
         {
             Abre();
-            Campo<TabControl>("tabControl1").SelectedIndex = 3;
+            Campo<TabControl>(form, "tabControl1").SelectedIndex = 3;
             Executa("btAddInformacoes_Click");
-            var view = Campo<GridView>("gridView3");
+            var view = Campo<GridView>(form, "gridView3");
             view.SetRowCellValue(0, view.Columns["Quebra"], 12);
 
-            RespondeSim(() => Executa("btVisualizaFechamento_Click"));
+            Respondendo(() => Executa("btVisualizaFechamento_Click"));
 
             var fechamento = Db.Set<BoletimFechamentoDia>().AsNoTracking().Single(b => b.forno == 1 && b.data == Hoje);
             Assert.Equal(12, fechamento.fechamentoGusa2);
@@ -142,7 +123,7 @@ namespace RalnoTia.Tests.Telas
                 servico.Incluir(leito);
             }
             Abre();
-            var view = Campo<GridView>("gridView2");
+            var view = Campo<GridView>(form, "gridView2");
 
             Assert.Equal(string.Format("{0:N0}", 10100), view.GetRowCellValue(4, view.Columns[15]));
             Assert.Equal(string.Format("{0:N0}", 14100), view.GetRowCellValue(32, view.Columns[15]));
@@ -152,10 +133,10 @@ namespace RalnoTia.Tests.Telas
         public void TrocaDeAba_ComCorridaEditada_SalvaQuandoUsuarioConfirma()
         {
             Abre();
-            var view = Campo<AdvBandedGridView>("advBandedGridView1");
+            var view = Campo<AdvBandedGridView>(form, "advBandedGridView1");
             view.SetRowCellValue(0, view.Columns.ColumnByFieldName("pesoReal"), 140);
 
-            RespondeSim(() => Campo<TabControl>("tabControl1").SelectedIndex = 4);
+            Respondendo(() => Campo<TabControl>(form, "tabControl1").SelectedIndex = 4);
 
             Assert.Equal(140, Corrida(1).pesoReal);
             Assert.Equal(300, Corrida(2).pesoAcumulado);

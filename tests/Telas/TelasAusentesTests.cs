@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,7 +12,7 @@ using Xunit;
 
 namespace RalnoTia.Tests.Telas
 {
-    public class TelasAusentesTests : BancoTeste
+    public class TelasAusentesTests : TelaTeste
     {
         public TelasAusentesTests()
         {
@@ -22,25 +21,6 @@ namespace RalnoTia.Tests.Telas
             DadosUsuario.login = "joao";
             DadosUsuario.Perfil = "Administrador Sistema";
             DadosUsuario.Unidade = "Gusa";
-        }
-
-        private static T Campo<T>(object frm, string nome) =>
-            (T)frm.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-
-        /// <summary>Runs the action while a timer closes the message box it shows; returns its caption.</summary>
-        private static string FechaAviso(Action acao)
-        {
-            string titulo = null;
-            var tm = new Timer { Interval = 200 };
-            tm.Tick += (s, e) =>
-            {
-                var aviso = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (aviso != null) { titulo = aviso.Text; aviso.Close(); }
-            };
-            tm.Start();
-            acao();
-            tm.Stop();
-            return titulo;
         }
 
         [Fact]
@@ -56,7 +36,7 @@ namespace RalnoTia.Tests.Telas
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns["Senha"], "123");
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns["Perfil"], "Operador");
 
-                Assert.Equal("Aviso", FechaAviso(() => Campo<SimpleButton>(frm, "btnSalvar").PerformClick()));
+                Assert.Equal(new[] { "Campo inválido ou não informado: Campo: Login" }, Respondendo(() => Campo<SimpleButton>(frm, "btnSalvar").PerformClick()));
                 gv.SetRowCellValue(gv.FocusedRowHandle, gv.Columns["Login"], "joao");
                 Campo<SimpleButton>(frm, "btnSalvar").PerformClick();
 

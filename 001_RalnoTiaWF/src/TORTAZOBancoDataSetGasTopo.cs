@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using System.Configuration;
 using System.Data;
-using System.Data.Common;
 
 namespace RalnoTia.WF
 {
@@ -39,25 +37,7 @@ namespace RalnoTia.WF.TORTAZOBancoDataSetGasTopoTableAdapters
         /// </summary>
         public int FillBy(TORTAZOBancoDataSetGasTopo.AnaliseGasTopoDataTable dataTable, string data, int forno)
         {
-            var fabrica = DbProviderFactories.GetFactory("System.Data.SQLite");
-            using (var conexao = fabrica.CreateConnection())
-            using (var comando = conexao.CreateCommand())
-            using (var adaptador = fabrica.CreateDataAdapter())
-            {
-                conexao.ConnectionString = ConfigurationManager.ConnectionStrings["ContextoSQL"].ConnectionString;
-                comando.CommandText = "SELECT Id, data, forno FROM AnaliseGasTopo WHERE data = @data AND forno = @forno";
-                var pData = comando.CreateParameter();
-                pData.ParameterName = "@data";
-                pData.Value = data;
-                comando.Parameters.Add(pData);
-                var pForno = comando.CreateParameter();
-                pForno.ParameterName = "@forno";
-                pForno.Value = forno;
-                comando.Parameters.Add(pForno);
-                adaptador.SelectCommand = comando;
-                dataTable.Clear();
-                return adaptador.Fill(dataTable);
-            }
+            return AcessoTabelaSQLite.Preenche(dataTable, "SELECT Id, data, forno FROM AnaliseGasTopo WHERE data = @p0 AND forno = @p1", data, forno);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Modelo;
@@ -20,33 +19,10 @@ namespace RalnoTia.WF.Formularios
             gcUsuario.DataSource = bdsPrincipal;
         }
 
-        private void btnNovo_Click(object sender, EventArgs e)
-        {
-            bdsPrincipal.Position = bdsPrincipal.IndexOf(bdsPrincipal.AddNew());
-        }
+        private void btnNovo_Click(object sender, EventArgs e) => Novo();
 
-        private void btnSalvar_Click(object sender, EventArgs e)
-        {
-            gvUsuario.CloseEditor();
-            bdsPrincipal.EndEdit();
-            try
-            {
-                if (Salvar())
-                    CarregarDados();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
+        private void btnSalvar_Click(object sender, EventArgs e) => SalvarComAviso(gvUsuario);
 
-        private void btnExcluir_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show("Deseja excluir o usuário?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                Excluir();
-                CarregarDados();
-            }
-        }
+        private void btnExcluir_Click(object sender, EventArgs e) => ExcluirConfirmando("Deseja excluir o usuário?");
     }
 }

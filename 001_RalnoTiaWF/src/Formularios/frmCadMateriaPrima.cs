@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Classes;
@@ -39,33 +38,10 @@ namespace RalnoTia.WF.Formularios
             gcMateriaPrima.Refresh();
         }
 
-        private void btnNovo_Click(object sender, EventArgs e)
-        {
-            bdsPrincipal.Position = bdsPrincipal.IndexOf(bdsPrincipal.AddNew());
-        }
+        private void btnNovo_Click(object sender, EventArgs e) => Novo();
 
-        private void btnSalvar_Click(object sender, EventArgs e)
-        {
-            gvMateriaPrima.CloseEditor();
-            bdsPrincipal.EndEdit();
-            try
-            {
-                if (Salvar())
-                    CarregarDados();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
+        private void btnSalvar_Click(object sender, EventArgs e) => SalvarComAviso(gvMateriaPrima);
 
-        private void btnExcluir_Click(object sender, EventArgs e)
-        {
-            if (MessageBox.Show("Deseja excluir a matéria-prima?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                Excluir();
-                CarregarDados();
-            }
-        }
+        private void btnExcluir_Click(object sender, EventArgs e) => ExcluirConfirmando("Deseja excluir a matéria-prima?");
     }
 }

@@ -80,6 +80,41 @@ namespace RalnoTia.WF.Modelo
             }
         }
 
+        /// <summary>
+        /// Adds a new record to the list and makes it the current one.
+        /// </summary>
+        protected void Novo()
+        {
+            bdsPrincipal.Position = bdsPrincipal.IndexOf(bdsPrincipal.AddNew());
+        }
+
+        /// <summary>
+        /// Ends the grid's pending edit and saves the current record; a refusal is shown to the user.
+        /// </summary>
+        protected void SalvarComAviso(DevExpress.XtraGrid.Views.Base.BaseView view)
+        {
+            view.CloseEditor();
+            bdsPrincipal.EndEdit();
+            try
+            {
+                if (Salvar())
+                    CarregarDados();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        protected void ExcluirConfirmando(string pergunta)
+        {
+            if (MessageBox.Show(pergunta, "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Excluir();
+                CarregarDados();
+            }
+        }
+
         private void FrmModeloCRUD_Load(object sender, EventArgs e)
         {
             

@@ -97,13 +97,11 @@ namespace RalnoTia.Tests.Servicos
         [Fact]
         public void Variavel_PeloNomeEForno()
         {
-            var servico = new VariaveisService(Db);
-            servico.Incluir(new Variaveis { Variavel = "TemperaturaGusa", Forno = 2, Valor = 1480 });
-            servico.Incluir(new Variaveis { Variavel = "TemperaturaGusa", Forno = 3, Valor = 1500 });
-            servico.Incluir(new Variaveis { Variavel = "TaxaInjecaoFinos", Forno = 2, TagPLC = "AF2_TaxaInjecaoFinos" });
-            var af3 = servico.Incluir(new Variaveis { Variavel = "TaxaInjecaoFinos", Forno = 3, TagPLC = "AF3_TaxaInjecaoFinos" });
+            Db.Set<Variaveis>().Single(v => v.Variavel == "TemperaturaGusa" && v.Forno == 3).Valor = 1500;
+            Db.SaveChanges();
+            var af3 = Db.Set<Variaveis>().Single(v => v.Variavel == "TaxaInjecaoFinos" && v.Forno == 3);
 
-            Assert.Equal(af3.Id, servico.SelecionarVariavel("TaxaInjecaoFinos", 3).Id);
+            Assert.Equal(af3.Id, new VariaveisService(Db).SelecionarVariavel("TaxaInjecaoFinos", 3).Id);
             Assert.Equal(1500, new VariaveisFacotry(3).TemperaturaGusa().Valor);
         }
 

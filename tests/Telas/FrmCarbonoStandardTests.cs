@@ -98,5 +98,21 @@ namespace RalnoTia.Tests.Telas
             Assert.Equal(new[] { "Data de consulta inválida." }, textos);
             Assert.Equal(series, grafico.Series);
         }
+
+        [Fact]
+        public void EnviarAutomacao_LidoDoAporteTermicoEGravadoAoDesmarcar()
+        {
+            Db.Database.ExecuteSqlCommand("UPDATE AporteTermico SET CarbonoCalculado = 1 WHERE Id = 1");
+            using (var tela = new frmCarbonoStandard())
+            {
+                tela.Show();
+                var caixa = Campo<CheckBox>(tela, "check_Automacao");
+                Assert.True(caixa.Checked);
+
+                caixa.Checked = false;
+
+                Assert.Equal(0.0, Db.Database.SqlQuery<double>("SELECT CarbonoCalculado FROM AporteTermico WHERE Id = 1").Single());
+            }
+        }
     }
 }

@@ -23,7 +23,6 @@ namespace RalnoTia.Tests.Telas
             DadosUsuario.Unidade = "Gusa";
             Db.Set<Constantes>().Add(new Constantes { Variavel = "PerdaCalor", Descricao = "Perda de calor", Valor = 1.5, Forno = 1 });
             Db.Set<ConfigCarga>().Add(new ConfigCarga { nomeMaterial = "MF1", habilitado = false });
-            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "VazaoSopro", DescricaoVariavel = "Vazão de Sopro", Forno = 1, MinimoALR = 10, MaximoALR = 90 });
             Db.SaveChanges();
             _form = new frmConfigConstantes();
             _form.Show();
@@ -67,7 +66,7 @@ namespace RalnoTia.Tests.Telas
         {
             Campo<GridView>(_form, "gridView4").SetRowCellValue(0, Campo<GridColumn>(_form, "alarmeMaximoInst"), 95.0);
             Salva("BtnSalvarAlarmes_Click");
-            Assert.Equal(95.0, Db.Set<Variaveis>().AsNoTracking().Single().MaximoALR);
+            Assert.Equal(95.0, Db.Set<Variaveis>().AsNoTracking().First(v => v.Forno == 1).MaximoALR);
         }
     }
 }

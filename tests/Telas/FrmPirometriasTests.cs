@@ -1,8 +1,11 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
 using RalnoTia.Dominio.Entidade;
+using RalnoTia.Resources;
 using RalnoTia.WF;
 using Xunit;
 
@@ -27,7 +30,7 @@ namespace RalnoTia.Tests.Telas
             Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, CodigoCorridaDia = 5, AnaliseC = 4.4 });
             Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = ontem, CodigoCorridaDia = 2, AnaliseCaO = 42, AnaliseIB3 = 1.234 });
             Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = ontem, CodigoCorridaDia = 1, AnaliseCaO = 40 });
-            Db.Set<Variaveis>().Add(new Variaveis { Variavel = "TemperaturaGusa", Forno = 1, Valor = 1450 });
+            Db.Set<Variaveis>().Single(v => v.Variavel == "TemperaturaGusa" && v.Forno == 1).Valor = 1450;
             Db.SaveChanges();
 
             using (var tela = new frmPirometrias())
@@ -72,11 +75,36 @@ namespace RalnoTia.Tests.Telas
 
                 arvore.SelectedNode = grupo.Nodes.Cast<TreeNode>().Single(n => n.Text == "Vazão Sopro");
 
-                // The series of VazaoSopro's legend is added; its query to the absent SQL Server fails into the handler's catch.
+                // The series of VazaoSopro's legend is added; Processo has no rows, so it has no points.
                 var serie = Assert.Single(grafico.Series);
                 Assert.Equal("Vazão Sopro ,Nm³/H", serie.Name);
                 Assert.Empty(serie.Points);
             }
+        }
+
+        [Fact]
+        public void Grafico10Minutos_UmPontoPorIntervaloComAMedia()
+        {
+            var dia = DateTime.Today.AddDays(-1);
+            foreach (var (forno, minuto, valor) in new[] { (1, 1, 10.0), (1, 5, 20.0), (1, 12, 40.0), (2, 3, 999.0) })
+                Db.Database.ExecuteSqlCommand("INSERT INTO Processo (Forno, DataHora, VazaoSopro) VALUES (@p0, @p1, @p2)", forno, dia.AddHours(10).AddMinutes(minuto).ToString("yyyy-MM-dd HH:mm:ss"), valor);
+
+            using (var tela = new frmPirometrias())
+            {
+                tela.Show();
+                Campo<ComboBoxEdit>(tela, "lstIntervalo").Text = "10 Minutos";
+                Aciona(tela, "AtualizaGrafico", "Sopro", "Vazão Sopro", dia, dia.AddDays(1));
+
+                var serie = Assert.Single(Campo<ChartControl>(tela, "chartControl1").Series);
+                Assert.Equal(new object[] { dia.AddHours(10), dia.AddHours(10).AddMinutes(10) }, serie.Points.Select(p => p.Argument));
+                Assert.Equal(new[] { 15.0, 40.0 }, serie.Points.Select(p => p.Values[0]));
+            }
+        }
+
+        [Fact]
+        public void CriaPena_ColunaQueOBancoNaoTemChegaComoSqlException()
+        {
+            Assert.Throws<SqlException>(() => Graficos.CriaPena("PesoGusa", "Peso", new ChartControl(), "Ferro Gusa", DateTime.Today, DateTime.Now, true, true, "FORMAT(DataHora,'MM/dd/yyyy HH:mm:ss')"));
         }
     }
 }

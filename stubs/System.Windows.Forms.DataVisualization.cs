@@ -1,7 +1,7 @@
 // Stand-in for System.Windows.Forms.DataVisualization (MS Chart): Mono's build of that assembly
 // throws NotImplementedException from Chart.BeginInit, ChartAreas.Add and Points.Add, so it cannot
 // run here. The chart keeps its areas, series and points and draws them plainly (columns, lines or
-// points over category labels, with the title).
+// points over category labels, with the title), repainting when its series or points change.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -79,23 +79,43 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color MarkerBorderColor { get; set; }
         public int MarkerSize { get; set; } = 5;
         public bool IsVisibleInLegend { get; set; } = true;
-        public Collection<DataPoint> Points { get; } = new Collection<DataPoint>();
+        public Collection<DataPoint> Points { get; }
+        internal Chart Chart;
+
+        public Series() { Points = new DataPointCollection(this); }
+    }
+
+    public class DataPointCollection : Collection<DataPoint>
+    {
+        readonly Series series;
+        internal DataPointCollection(Series series) { this.series = series; }
+        protected override void InsertItem(int index, DataPoint item) { base.InsertItem(index, item); series.Chart?.Invalidate(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); series.Chart?.Invalidate(); }
+        protected override void ClearItems() { base.ClearItems(); series.Chart?.Invalidate(); }
     }
 
     public class SeriesCollection : ChartNamedElementCollection<Series>
     {
+        readonly Chart chart;
+        internal SeriesCollection(Chart chart) { this.chart = chart; }
+
         public Series Add(string name)
         {
             var s = new Series { Name = name };
             Add(s);
             return s;
         }
+
+        protected override void InsertItem(int index, Series item) { item.Chart = chart; base.InsertItem(index, item); chart.Invalidate(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); chart.Invalidate(); }
+        protected override void ClearItems() { base.ClearItems(); chart.Invalidate(); }
     }
 
     public class Chart : Control, ISupportInitialize
     {
         public Chart()
         {
+            Series = new SeriesCollection(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = Color.White;
         }
@@ -103,7 +123,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>();
         public ChartNamedElementCollection<Legend> Legends { get; } = new ChartNamedElementCollection<Legend>();
         public ChartNamedElementCollection<Title> Titles { get; } = new ChartNamedElementCollection<Title>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public Color BorderlineColor { get; set; }
 
         void ISupportInitialize.BeginInit() { }

@@ -97,5 +97,22 @@ namespace RalnoTia.Tests.Telas
                 Assert.Equal(new object[] { 1, 2 }, new[] { gv.GetRowCellValue(0, gv.Columns["CodigoCorridaDia"]), gv.GetRowCellValue(1, gv.Columns["CodigoCorridaDia"]) });
             }
         }
+
+        [Fact]
+        public void Alarmes_AlarmeNovoApareceQuandoOTimerDaTelaAbertaDispara()
+        {
+            using (var frm = new frmAlarmes())
+            {
+                frm.Show();
+                Db.Set<Alarmes>().Add(new Alarmes { Local = "Cowper 01", Data_Inicio = DateTime.Now });
+                Db.SaveChanges();
+                Campo<Timer>(frm, "tmAlarmes").Interval = 100;
+                var gv = Campo<GridView>(frm, "gvAlarmes");
+                for (var limite = DateTime.Now.AddSeconds(5); gv.DataRowCount == 0 && DateTime.Now < limite;)
+                    Application.DoEvents();
+
+                Assert.Equal("Cowper 01", gv.GetRowCellValue(0, gv.Columns["Local"]));
+            }
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace RalnoTia.WF.Formularios
 
         private void frmAlarmes_Load(object sender, EventArgs e)
         {
-            CarregaAlarmes();
+            IniciaTimer();
         }
 
         private void tmAlarmes_Tick(object sender, EventArgs e)

@@ -64,16 +64,25 @@ namespace ServidorSql
                     while ((mensagem = LeMensagem(rede, out tipo)) != null)
                     {
                         var resposta = new BinaryWriter(new MemoryStream());
-                        if (tipo == 0x12)
-                            PreLogin(resposta);
-                        else if (tipo == 0x10)
-                            banco = Login(resposta, mensagem);
-                        else if (tipo == 0x01)
-                            Executa(resposta, banco, Encoding.Unicode.GetString(mensagem, BitConverter.ToInt32(mensagem, 0), mensagem.Length - BitConverter.ToInt32(mensagem, 0)), new Dictionary<string, object>());
-                        else if (tipo == 0x03)
-                            Rpc(resposta, banco, mensagem);
-                        else
-                            Done(resposta, 0x0020, 0);
+                        try
+                        {
+                            if (tipo == 0x12)
+                                PreLogin(resposta);
+                            else if (tipo == 0x10)
+                                banco = Login(resposta, mensagem);
+                            else if (tipo == 0x01)
+                                Executa(resposta, banco, Encoding.Unicode.GetString(mensagem, BitConverter.ToInt32(mensagem, 0), mensagem.Length - BitConverter.ToInt32(mensagem, 0)), new Dictionary<string, object>());
+                            else if (tipo == 0x03)
+                                Rpc(resposta, banco, mensagem);
+                            else
+                                Done(resposta, 0x0020, 0);
+                        }
+                        catch (Exception e)
+                        {
+                            // An SQLite error (or a missing database file at login) goes back as a server error.
+                            resposta = new BinaryWriter(new MemoryStream());
+                            Erro(resposta, e.Message);
+                        }
                         Envia(rede, ((MemoryStream)resposta.BaseStream).ToArray());
                     }
                 }
@@ -151,16 +160,7 @@ namespace ServidorSql
         {
             var catalogo = Encoding.Unicode.GetString(login, BitConverter.ToUInt16(login, 68), BitConverter.ToUInt16(login, 70) * 2);
             var banco = new SQLiteConnection("Data Source=" + arquivo + ";FailIfMissing=True");
-            try
-            {
-                banco.Open();
-            }
-            catch (Exception e)
-            {
-                Erro(w, e.Message);
-                banco.Dispose();
-                return null;
-            }
+            banco.Open();
             EnvChange(w, 1, BVarchar(catalogo), BVarchar("master"));
             EnvChange(w, 7, new byte[] { 5 }.Concat(Collation).ToArray(), new byte[] { 0 });
             EnvChange(w, 4, BVarchar(TamanhoPacote.ToString()), BVarchar(TamanhoPacote.ToString()));
@@ -182,10 +182,7 @@ namespace ServidorSql
             var r = new BinaryReader(new MemoryStream(mensagem));
             r.BaseStream.Position = r.ReadInt32();
             if (r.ReadUInt16() != 0xFFFF || r.ReadUInt16() != 10)
-            {
-                Erro(w, "Only sp_executesql is served.");
-                return;
-            }
+                throw new NotSupportedException("Only sp_executesql is served.");
             r.ReadUInt16();
             var valores = new List<KeyValuePair<string, object>>();
             while (r.BaseStream.Position < mensagem.Length)
@@ -225,50 +222,43 @@ namespace ServidorSql
 
         private static void Executa(BinaryWriter w, SQLiteConnection banco, string sql, Dictionary<string, object> parametros)
         {
-            try
+            using (var comando = new SQLiteCommand(TraducaoTSql.ParaSQLite(sql), banco))
             {
-                using (var comando = new SQLiteCommand(TraducaoTSql.ParaSQLite(sql), banco))
+                foreach (var p in parametros)
+                    comando.Parameters.AddWithValue(p.Key, p.Value);
+                using (var leitor = comando.ExecuteReader())
                 {
-                    foreach (var p in parametros)
-                        comando.Parameters.AddWithValue(p.Key, p.Value);
-                    using (var leitor = comando.ExecuteReader())
+                    if (leitor.FieldCount == 0)
                     {
-                        if (leitor.FieldCount == 0)
-                        {
-                            Done(w, 0x0010, leitor.RecordsAffected);
-                            return;
-                        }
-                        var linhas = new List<object[]>();
-                        while (leitor.Read())
-                        {
-                            var linha = new object[leitor.FieldCount];
-                            leitor.GetValues(linha);
-                            linhas.Add(linha);
-                        }
-                        var colunas = Enumerable.Range(0, leitor.FieldCount).Select(i => TipoColuna(leitor.GetFieldType(i), linhas.Select(l => l[i]).Where(v => !(v is DBNull)).ToList())).ToArray();
-                        w.Write((byte)0x81);
-                        w.Write((ushort)colunas.Length);
-                        for (int i = 0; i < colunas.Length; i++)
-                        {
-                            w.Write(0);
-                            w.Write((ushort)0x0001);
-                            w.Write(colunas[i] == 0xE7 ? new byte[] { 0xE7, 0x40, 0x1F }.Concat(Collation).ToArray() : new byte[] { colunas[i], 8 });
-                            var nome = leitor.GetName(i);
-                            w.Write(BVarchar(nome.Length > 128 ? "" : nome));
-                        }
-                        foreach (var linha in linhas)
-                        {
-                            w.Write((byte)0xD1);
-                            for (int i = 0; i < colunas.Length; i++)
-                                EscreveValor(w, colunas[i], linha[i]);
-                        }
-                        Done(w, 0x0010, linhas.Count);
+                        Done(w, 0x0010, leitor.RecordsAffected);
+                        return;
                     }
+                    var linhas = new List<object[]>();
+                    while (leitor.Read())
+                    {
+                        var linha = new object[leitor.FieldCount];
+                        leitor.GetValues(linha);
+                        linhas.Add(linha);
+                    }
+                    var colunas = Enumerable.Range(0, leitor.FieldCount).Select(i => TipoColuna(leitor.GetFieldType(i), linhas.Select(l => l[i]).Where(v => !(v is DBNull)).ToList())).ToArray();
+                    w.Write((byte)0x81);
+                    w.Write((ushort)colunas.Length);
+                    for (int i = 0; i < colunas.Length; i++)
+                    {
+                        w.Write(0);
+                        w.Write((ushort)0x0001);
+                        w.Write(colunas[i] == 0xE7 ? new byte[] { 0xE7, 0x40, 0x1F }.Concat(Collation).ToArray() : new byte[] { colunas[i], 8 });
+                        var nome = leitor.GetName(i);
+                        w.Write(BVarchar(nome.Length > 128 ? "" : nome));
+                    }
+                    foreach (var linha in linhas)
+                    {
+                        w.Write((byte)0xD1);
+                        for (int i = 0; i < colunas.Length; i++)
+                            EscreveValor(w, colunas[i], linha[i]);
+                    }
+                    Done(w, 0x0010, linhas.Count);
                 }
-            }
-            catch (Exception e)
-            {
-                Erro(w, e.Message);
             }
         }
 

@@ -119,6 +119,7 @@ namespace RalnoTia.WF
             // tbProcesso: live values on the left, the latest tap's chemistry on the right, stoves below
             // 
             this.tbProcesso.Name = "tbProcesso";
+            this.tbProcesso.Size = new Size(1125, 682);
             this.tbProcesso.Text = "Processo";
             this.tbProcesso.UseVisualStyleBackColor = true;
             Grupo("Sopro", 10, 10);
@@ -214,6 +215,7 @@ namespace RalnoTia.WF
             // 
             // tbGraficos: variables tree on the left, range and interval above the chart
             // 
+            this.tbGraficos.Size = new Size(1125, 682);
             this.tbGraficos.Controls.Add(this.chartControl1);
             this.tbGraficos.Controls.Add(new Label { Text = "De", Location = new Point(235, 12), Size = new Size(30, 20) });
             this.tbGraficos.Controls.Add(this.txtDe);

@@ -445,9 +445,9 @@ namespace RalnoTia.WF
 
                 else
                 {
-                    // item1 is dereferenced here, so an item not found in _listaItensPirometria
-                    // throws before any message is shown.
-                    if (item1.Coluna != "PesoGusa")
+                    // The weight has no column to chart; an item not found in
+                    // _listaItensPirometria plots nothing.
+                    if (item1?.Coluna == "PesoGusa")
                         MessageBox.Show("Sem informações sobre o Peso no sistema.", "BFA", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -470,7 +470,7 @@ namespace RalnoTia.WF
             try
             {
                 // Both branches store the event in the tree's Tag and plot the same way; only the
-                // non-historic branch resets dtInicial and reports errors in a message box.
+                // non-historic branch resets dtInicial. Errors of either are shown in a message box.
                 if (ckHistorico.Checked == false)
                 {
                     try
@@ -502,8 +502,9 @@ namespace RalnoTia.WF
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -255,11 +255,10 @@ namespace RalnoTia.WF
             if (DateTime.Now.Minute % 10 == 0)
             {
                 #region Ver e atualiza taxa finos e tag
-                // AtualizouClyde is set to false only in the constructor, and nothing in this
-                // class sets it back. Once any branch below changes a tag, no further check runs
-                // until the form is recreated. Until then the check repeats on every one-second
-                // tick of minutes 0, 10, 20, 30, 40 and 50, about 60 times in each of those
-                // minutes.
+                // The check repeats on every one-second tick of minutes 0, 10, 20, 30, 40 and 50,
+                // about 60 times in each of those minutes, until a branch below changes a tag.
+                // AtualizouClyde is set back to false outside those minutes, so the next one
+                // checks again.
                 if (!AtualizouClyde)
                 {
                     // ver se o tag de finos do bd esta valendo para a clyde pega os dois valores, ve qual esta certa ou se esta errada
@@ -275,65 +274,78 @@ namespace RalnoTia.WF
 
                         string sql = "SELECT Valor FROM [TORTAZOBanco].[dbo].[opcVariaveis] WHERE TagInterno ='AUX_TaxaInjecaoFinos'";
                         cnn = new SqlConnection(connetionString);
-                        cnn.Open();
-                        SqlCommand cmd = new SqlCommand(sql, cnn);
-                        object result = cmd.ExecuteScalar();
-                        double auxVal01TXFinos = Convert.ToDouble(result.ToString());
-                        cnn.Close();
-                        // Decision on the two furnace rates and the AUX rate. If furnace 2 is
-                        // nonzero, furnace 3 is zero and AUX is nonzero, furnace 3 is pointed at
-                        // the AUX tag. The mirror case points furnace 2 at it. If AUX is zero,
-                        // each furnace is restored to its own AF2_/AF3_ tag. If AUX is nonzero and
-                        // both rates are nonzero, or both are zero, nothing is written and the
-                        // flag stays false.
-                        var varTXF02 = _serviceVariaveis.SelecionarVariavel("TaxaInjecaoFinos", 2);
-                        var varTXF03 = _serviceVariaveis.SelecionarVariavel("TaxaInjecaoFinos", 3);
-                        // verifica o opcVariaveis 
-                        if ((varTXF02.Valor != 0) && (varTXF03.Valor == 0) && (auxVal01TXFinos != 0))
+                        try
                         {
-                            varTXF03.TagPLC = "AUX_TaxaInjecaoFinos";
-                            AtualizouClyde = true;
-                            _serviceVariaveis.Alterar(varTXF03);
-
-                            Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 03 Funcionando com a CLYDE 02]" +
-                            " - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
-                        }
-                        else if ((varTXF02.Valor == 0) && (varTXF03.Valor != 0) && (auxVal01TXFinos != 0))
-                        {
-                            varTXF02.TagPLC = "AUX_TaxaInjecaoFinos";
-                            AtualizouClyde = true;
-                            _serviceVariaveis.Alterar(varTXF02);
-
-                            Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 02 Funcionando com a CLYDE 02] " +
-                            "- [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
-                        }
-                        else if (auxVal01TXFinos == 0)
-                        {
-                            // Each restore writes and sets the flag only when the tag differs.
-                            // When both tags are already normal and AUX is zero, nothing is
-                            // written and the check keeps running.
-                            if (varTXF02.TagPLC != "AF2_TaxaInjecaoFinos")
+                            cnn.Open();
+                            SqlCommand cmd = new SqlCommand(sql, cnn);
+                            object result = cmd.ExecuteScalar();
+                            double auxVal01TXFinos = Convert.ToDouble(result.ToString());
+                            cnn.Close();
+                            // Decision on the two furnace rates and the AUX rate. If furnace 2 is
+                            // nonzero, furnace 3 is zero and AUX is nonzero, furnace 3 is pointed at
+                            // the AUX tag. The mirror case points furnace 2 at it. If AUX is zero,
+                            // each furnace is restored to its own AF2_/AF3_ tag. If AUX is nonzero and
+                            // both rates are nonzero, or both are zero, nothing is written and the
+                            // flag stays false.
+                            var varTXF02 = _serviceVariaveis.SelecionarVariavel("TaxaInjecaoFinos", 2);
+                            var varTXF03 = _serviceVariaveis.SelecionarVariavel("TaxaInjecaoFinos", 3);
+                            // verifica o opcVariaveis 
+                            if ((varTXF02.Valor != 0) && (varTXF03.Valor == 0) && (auxVal01TXFinos != 0))
                             {
+                                varTXF03.TagPLC = "AUX_TaxaInjecaoFinos";
                                 AtualizouClyde = true;
-                                varTXF02.TagPLC = "AF2_TaxaInjecaoFinos";
-                                _serviceVariaveis.Alterar(varTXF02);
-                                Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 02 Funcionando Normal(CLYDE 01)] " +
-                                "- [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
-                            }
-                            if (varTXF03.TagPLC != "AF3_TaxaInjecaoFinos")
-                            {
-                                AtualizouClyde = true;
-                                varTXF03.TagPLC = "AF3_TaxaInjecaoFinos";
                                 _serviceVariaveis.Alterar(varTXF03);
-                                Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 03 Funcionando Normal(CLYDE 03)] " +
+
+                                Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 03 Funcionando com a CLYDE 02]" +
+                                " - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
+                            }
+                            else if ((varTXF02.Valor == 0) && (varTXF03.Valor != 0) && (auxVal01TXFinos != 0))
+                            {
+                                varTXF02.TagPLC = "AUX_TaxaInjecaoFinos";
+                                AtualizouClyde = true;
+                                _serviceVariaveis.Alterar(varTXF02);
+
+                                Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 02 Funcionando com a CLYDE 02] " +
                                 "- [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
                             }
+                            else if (auxVal01TXFinos == 0)
+                            {
+                                // Each restore writes and sets the flag only when the tag differs.
+                                // When both tags are already normal and AUX is zero, nothing is
+                                // written and the check keeps running.
+                                if (varTXF02.TagPLC != "AF2_TaxaInjecaoFinos")
+                                {
+                                    AtualizouClyde = true;
+                                    varTXF02.TagPLC = "AF2_TaxaInjecaoFinos";
+                                    _serviceVariaveis.Alterar(varTXF02);
+                                    Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 02 Funcionando Normal(CLYDE 01)] " +
+                                    "- [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
+                                }
+                                if (varTXF03.TagPLC != "AF3_TaxaInjecaoFinos")
+                                {
+                                    AtualizouClyde = true;
+                                    varTXF03.TagPLC = "AF3_TaxaInjecaoFinos";
+                                    _serviceVariaveis.Alterar(varTXF03);
+                                    Sessao.gravaLogSistema("- [Principal] - [Injeção Forno 03 Funcionando Normal(CLYDE 03)] " +
+                                    "- [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
+                                }
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            Sessao.gravaLogSistema("- [Principal] - [Erro Método Taxa Finos CLYDE, EXECEÇAO: " + ex.Message + "] - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
+                        }
+                        finally
+                        {
+                            cnn.Dispose();
                         }
 
                     }
                 }
                 #endregion
             }
+            else
+                AtualizouClyde = false;
         }
 
         private void btnFinalizar_Click(object sender, EventArgs e)
@@ -390,7 +402,7 @@ namespace RalnoTia.WF
             Graphics KavlaGraf = null;
             string FolderPath = null;
 
-            // Any failure in capture, save or opening Explorer ends here with no message shown.
+            // Any failure in capture, save or opening Explorer is shown in a message.
             try
             {
                 // Only the primary screen is captured, from its top-left corner at the size of its
@@ -406,13 +418,17 @@ namespace RalnoTia.WF
                 if (!dir.Exists)
                     Directory.CreateDirectory(FolderPath);
 
-                bmp.Save(Application.StartupPath.ToString() + @"\Prints\ExpertSystem_" + DateTime.Now.ToString("dd_MM_yyyy_hh_mm_ss") + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                bmp.Save(Application.StartupPath.ToString() + @"\Prints\ExpertSystem_" + DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss") + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 Process.Start("Explorer", FolderPath);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             finally
             {
+                bmp?.Dispose();
+                KavlaGraf?.Dispose();
                 bmp = null;
                 FolderPath = null;
                 KavlaGraf = null;
@@ -454,6 +470,7 @@ namespace RalnoTia.WF
 
             frmEscolhaForno FE = new frmEscolhaForno();
             FE.ShowDialog();
+            FE.Dispose();
 
             var frm = new frmPirometrias();
             frm.TopLevel = false;
@@ -595,10 +612,10 @@ namespace RalnoTia.WF
         private void mnuRelCarbonoStandard_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Carbono Standard";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmCarbonoStandard();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -714,10 +731,10 @@ namespace RalnoTia.WF
         private void simpleButton3_Click(object sender, EventArgs e)
         {
             DadosUsuario.telaatual = "Relatorio Anomalias";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmRelatorioAnomalias();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -772,6 +789,7 @@ namespace RalnoTia.WF
         private void frmPrincipal_Deactivate(object sender, EventArgs e)
         {
             tmDeepSleep.Enabled = true;
+            tmDeepSleep.Tick -= new EventHandler(tmDeepSleep_Tick);
             tmDeepSleep.Tick += new EventHandler(tmDeepSleep_Tick);
             // 1000 * 60 * 60 = 3,600,000 ms, one hour.
             tmDeepSleep.Interval = 1000 * 60 * 60;
@@ -781,10 +799,10 @@ namespace RalnoTia.WF
         private void mnuRelRelatorioEscoria_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Relatorio Escória";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmRelatorioEscoria();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -811,10 +829,10 @@ namespace RalnoTia.WF
         private void mnuCarrEnfornamento_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Enfornamento";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmEnfornamento();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -825,10 +843,10 @@ namespace RalnoTia.WF
         private void mnuProBalancoTermico_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Resultado Modelo";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmResultadoModelo();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -839,10 +857,10 @@ namespace RalnoTia.WF
         private void mnuRelRelatorioDadosHistoricos_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Dados Históricos BFA";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
 
             // Only this entry sets objSender; mnuProBalancoTermico opens the same
             // frmResultadoModelo without setting it.
@@ -857,10 +875,10 @@ namespace RalnoTia.WF
         private void mnuIndicesTecnologicos_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Relatório BFA";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             var frm = new frmRelatorioBFA();
             frm.TopLevel = false;
             frm.AutoScroll = false;
@@ -871,10 +889,10 @@ namespace RalnoTia.WF
         private void mnuProResumoIndice_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Resumo Índices";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
             frmResumoIndices FADesempenho = new frmResumoIndices();
             FADesempenho.TopLevel = false;
             FADesempenho.AutoScroll = false;
@@ -885,10 +903,10 @@ namespace RalnoTia.WF
         private void nmuAlarme_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Alarme";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
 
             frmAlarmes frm = new frmAlarmes();
             frm.TopLevel = false;
@@ -900,10 +918,10 @@ namespace RalnoTia.WF
         private void mnuFornoColunaCarga_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Coluna Carga";
-            pnForm.Controls.Clear();
 
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
+            pnForm.Controls.Clear();
 
             frmColunaCarga frm = new frmColunaCarga();
             frm.TopLevel = false;

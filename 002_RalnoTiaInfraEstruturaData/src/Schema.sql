@@ -7,7 +7,7 @@ CREATE TABLE AnaliseCarvaoVegetal (Id INTEGER PRIMARY KEY AUTOINCREMENT, data TE
 CREATE TABLE AnaliseCorrida (Id INTEGER PRIMARY KEY AUTOINCREMENT, Forno INTEGER, Date TEXT, OrigemGusa TEXT, CodigoCorridaDia INTEGER, AnaliseC REAL, AnaliseSi REAL, AnaliseMn REAL, AnaliseP REAL, AnaliseS REAL);
 CREATE TABLE AnaliseCorridaEscoria (Id INTEGER PRIMARY KEY AUTOINCREMENT, Forno INTEGER, Date TEXT, CodigoCorridaDia INTEGER, AnaliseCaO REAL, AnaliseSiO2 REAL, AnaliseAl2O3 REAL, AnaliseMgO REAL, AnaliseMnO REAL, AnaliseFeO REAL, AnaliseIB2 REAL, AnaliseIB3 REAL, AnaliseFechamento REAL, AnaliseIF REAL);
 CREATE TABLE AnaliseGasTopo (Id INTEGER PRIMARY KEY AUTOINCREMENT, data TEXT, forno INTEGER);
-CREATE TABLE AnaliseResiduos (Id INTEGER PRIMARY KEY AUTOINCREMENT, Material TEXT, AnaliseSiO2 REAL, AnaliseAl2O3 REAL, AnaliseCaO REAL, AnaliseMgO REAL, AnaliseFet REAL, AnaliseFeO REAL, AnaliseMn REAL, AnaliseP REAL, AnaliseS REAL, AnaliseC REAL, AnaliseSi REAL, AnaliseCU REAL, AnaliseH2 REAL, AnaliseN2 REAL, AnaliseH2O REAL);
+CREATE TABLE AnaliseResiduos (Id INTEGER PRIMARY KEY AUTOINCREMENT, Material TEXT, AnaliseSiO2 REAL, AnaliseAl2O3 REAL, AnaliseCaO REAL, AnaliseMgO REAL, AnaliseFet REAL, AnaliseFeO REAL, AnaliseMn REAL, AnaliseP REAL, AnaliseS REAL, AnaliseC REAL, AnaliseSi REAL, AnaliseO2 REAL, AnaliseH2 REAL, AnaliseN2 REAL, AnaliseH2O REAL);
 CREATE TABLE BDI (Id INTEGER PRIMARY KEY AUTOINCREMENT);
 CREATE TABLE BFA (Id INTEGER PRIMARY KEY AUTOINCREMENT);
 CREATE TABLE BalancoMassaBFA (Id INTEGER PRIMARY KEY AUTOINCREMENT);
@@ -65,7 +65,9 @@ INSERT INTO Forno (Id, Descricao) VALUES (1, 'Forno 1'), (2, 'Forno 2'), (3, 'Fo
 INSERT INTO Usuario (Login, Senha, Nome, Perfil, GrupoId) VALUES ('admin', 'admin', 'Administrador', 'Administrador Sistema', 1);
 INSERT INTO NivelTermico (forno, dataHora, modo, gusaCarga, taxaInjecao, VDC, CFCarvao, umidadeCarvao, carbonoDesejado, pesoCarvao, temperaturaGusa, carbonoObjetivado, reservaCarbono, reservaCarvao, carbonoStandard, carvaoDesejado) SELECT Id, '2026-01-01 00:00:00', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0 FROM Forno;
 -- The AUX fines-injection rate, the "Enviar Automação" flag (off), and per furnace the two variables
--- that the code reads without a null check, on the furnace's own PLC tag.
+-- that the code reads without a null check, on the furnace's own PLC tag; each furnace's minimum
+-- program version for the thermal-level load (any).
 INSERT INTO opcVariaveis (TagInterno, Valor) VALUES ('AUX_TaxaInjecaoFinos', 0);
 INSERT INTO AporteTermico (Id, CarbonoCalculado) VALUES (1, 0);
 INSERT INTO Variaveis (Variavel, Forno, TagPLC, Valor) SELECT v.Nome, f.Id, 'AF' || f.Id || '_' || v.Nome, 0 FROM Forno f, (SELECT 'TemperaturaGusa' AS Nome UNION ALL SELECT 'TaxaInjecaoFinos') v;
+INSERT INTO Ajustes (Forno, ConsumoEspecificoAr, versaoMin) SELECT Id, 0, '0.0.0.0' FROM Forno;

@@ -12,6 +12,7 @@ namespace RalnoTia.Tests.Servicos
         [Fact]
         public void SelecionaAjuste_DevolveODoFornoOuUmVazio()
         {
+            Db.Database.ExecuteSqlCommand("DELETE FROM Ajustes");
             var servico = new AjustesService(Db);
             servico.Incluir(new Ajustes { Forno = 1 });
             var doForno2 = servico.Incluir(new Ajustes { Forno = 2 });

@@ -75,8 +75,7 @@ namespace RalnoTia.Tests.Telas
         [Fact]
         public void CarregarNivelTermico_VersaoAntigaRecusada()
         {
-            Db.Set<Ajustes>().Add(new Ajustes { Forno = 1, versaoMin = "99.0.0.0" });
-            Db.SaveChanges();
+            Db.Database.ExecuteSqlCommand("UPDATE Ajustes SET versaoMin = '99.0.0.0' WHERE Forno = 1");
             var niveis = Db.Set<NivelTermico>().AsNoTracking().Count();
 
             var textos = Respondendo(() => Aciona(form, "btCarregarNivelTermico_Click", null, EventArgs.Empty));

@@ -60,6 +60,7 @@ namespace RalnoTia.WF.Classes
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
     }

@@ -106,9 +106,8 @@ namespace RalnoTia.WF.Classes
             lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Pressão Funil", "PressaoFunilInferior", "Pressão Inferior ,mCA"));
             lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Temp. Topo Esquerda", "TemperaturaGasTopoEsquerda", "Temperatura do Gás de Topo Esquerda ,°C"));
             lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Temp. Topo Direita", "TemperaturaGasTopoDireita", "Temperatura do Gás de Topo Direita ,°C"));
-            // The column is copied as written. Changing Coluna changes which database field is
-            // charted.
-            lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Temp. Topo Média", "TemperaturaGasTopoDireita", "Temperatura do Gás de Topo Média ,°C"));
+            // The mean of the left and right columns; CriaPena averages the expression like a column.
+            lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Temp. Topo Média", "(TemperaturaGasTopoEsquerda + TemperaturaGasTopoDireita) / 2", "Temperatura do Gás de Topo Média ,°C"));
             lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Vazão", "VazaoGasTopo", "Vazão Gás de Topo ,Nm³/h"));
             lstItemGraficoPirometria.Add(new Pirometria("Gás de Topo", "Nível Sonda", "NivelSonda", "Nível Sonda ,cm"));
 

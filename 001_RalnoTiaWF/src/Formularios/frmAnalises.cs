@@ -405,10 +405,11 @@ namespace RalnoTia.WF.Formularios
                 }
                 else {
                     // Any other name is split on single spaces and reduced to its first and last
-                    // pieces. Example: "Ana Maria Souza" becomes "Ana Souza". Two users with the
-                    // same first and last names end up as duplicate entries in the list.
+                    // pieces. Example: "Ana Maria Souza" becomes "Ana Souza"; a one-word name stays
+                    // as it is. Two users with the same first and last names end up as duplicate
+                    // entries in the list.
                     var word = item.Nome.Split(' ');					
-					users.Add(word[0] + " " + word.Last());
+					users.Add(word.Length == 1 ? word[0] : word[0] + " " + word.Last());
 				}
 			}
 			// The lookup takes plain strings, so the value picked in the grid is the shortened

@@ -370,6 +370,8 @@ namespace RalnoTia.WF.Formularios
         private void btExclui_Click(object sender, EventArgs e)
         {
             var carbono = (CarbonoStandard)bdsCarbono.Current;
+            if (carbono == null)
+                return;
             bdsCarbono.Remove(carbono);
             _serviceCarbonoStandard.Excluir(carbono.Id);
         }
@@ -402,7 +404,8 @@ namespace RalnoTia.WF.Formularios
                 // carbon target comes from the box.
                 TextBox valor = (TextBox)sender;
                 nivelTermicoTab = _serviceNivelTermico.getNivelTermicoByForno(DadosUsuario.forno);
-                var carbonoDesejado = Convert.ToDouble(valor.Text);
+                if (!double.TryParse(valor.Text, out var carbonoDesejado))
+                    return;
                 auxCarbonoDesej = carbonoDesejado;
                 doCalc(DadosUsuario.forno, false);
             }
@@ -410,10 +413,10 @@ namespace RalnoTia.WF.Formularios
 
         /// <summary>
         /// Works out the charcoal weight per charge for the target carbon in auxCarbonoDesej, using
-        /// the last NivelTermico row read into nivelTermicoTab. Only lblPesoCarvao changes.
-        /// auxPesoCarvao, which the load button saves, keeps the value read from the table, and
-        /// txtSegundaSubida is not recomputed here. Any exception, such as a missing table row,
-        /// gives false and leaves the label as it was.
+        /// the last NivelTermico row read into nivelTermicoTab. lblPesoCarvao and auxPesoCarvao,
+        /// which the load button saves, get the new weight; txtSegundaSubida is not recomputed
+        /// here. Any exception, such as a missing table row, gives false and leaves the label as
+        /// it was.
         /// </summary>
         public bool doCalc(int forno, bool gravar)
         {
@@ -443,6 +446,7 @@ namespace RalnoTia.WF.Formularios
                 CalcB = Math.Round(CalcB, 0);
 
                 lblPesoCarvao.Text = CalcB.ToString("N0");
+                auxPesoCarvao = CalcB;
 
 
                 return true;
@@ -552,8 +556,8 @@ namespace RalnoTia.WF.Formularios
                                     int idAutoSubida01 = 0;
                                     int idAutoSubida02 = 0;
                                     // The variable Ids are looked up by tag on the gateway
-                                    // database first. If the lookup fails they stay 0 and the
-                                    // insert below still runs with 0.
+                                    // database first. If the lookup fails while values are to be
+                                    // sent, the load reports the error and nothing is written.
                                     using (SqlConnection con = new SqlConnection(auxconnectionGateray))
                                     {
                                         try
@@ -570,11 +574,13 @@ namespace RalnoTia.WF.Formularios
                                         catch
                                         {
                                             con.Close();
+                                            if (check_Automacao.Checked)
+                                                throw;
                                         }
 
                                         // Rows are written to EscritaVariavel only while "Enviar
-                                        // Automação" is checked. Failures are swallowed, so the
-                                        // success message further down is shown anyway.
+                                        // Automação" is checked. A failure is reported as an error
+                                        // of the load instead of the success message.
                                         if (check_Automacao.Checked)
                                         {
                                             try
@@ -601,6 +607,7 @@ namespace RalnoTia.WF.Formularios
                                             catch
                                             {
                                                 con.Close();
+                                                throw;
                                             }
                                         }
                                     }
@@ -619,8 +626,9 @@ namespace RalnoTia.WF.Formularios
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "BFA System", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -703,7 +711,8 @@ namespace RalnoTia.WF.Formularios
         {
             if (txtJogBalanca.Text != "")
                 DadosUsuario.Jog = Convert.ToDouble(txtJogBalanca.Text);
-            DadosUsuario.Subida01 = Convert.ToDouble(txtPrimeiraSubida.Text);
+            if (txtPrimeiraSubida.Text != "")
+                DadosUsuario.Subida01 = Convert.ToDouble(txtPrimeiraSubida.Text);
         }
 
         private void check_Automacao_CheckedChanged(object sender, EventArgs e)
@@ -870,7 +879,6 @@ namespace RalnoTia.WF.Formularios
                 save.Title = "Exportar gráficos Nível Térmico PDF";
 
                 chartCarbono.OptionsPrint.SizeMode = DevExpress.XtraCharts.Printing.PrintSizeMode.Zoom;
-                chartCarbono.Print();
 
                 chartTemperatura.OptionsPrint.SizeMode = DevExpress.XtraCharts.Printing.PrintSizeMode.Zoom;
                 List<DevExpress.XtraCharts.ChartControl> tabelas = new List<DevExpress.XtraCharts.ChartControl>() {
@@ -896,7 +904,10 @@ namespace RalnoTia.WF.Formularios
                     compositeLink1.ExportToPdf(save.FileName);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "BFA System", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void btnExpXLS_Click(object sender, EventArgs e)
@@ -931,7 +942,10 @@ namespace RalnoTia.WF.Formularios
                     compositeLink1.ExportToXls(save.FileName);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "BFA System", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
        
@@ -946,13 +960,15 @@ namespace RalnoTia.WF.Formularios
             {
                 string conexaoRT = Program.ConectionString;
                 string consultaSemafaro = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@descricao,@dataHora)";
-                SqlConnection conexao = new SqlConnection(conexaoRT);
-                conexao.Open();
-                SqlCommand comando = new SqlCommand(consultaSemafaro, conexao);
-                comando.Parameters.AddWithValue("@descricao", log ?? "");
-                comando.Parameters.AddWithValue("@dataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
-                comando.ExecuteNonQuery();
-                conexao.Close();
+                using (SqlConnection conexao = new SqlConnection(conexaoRT))
+                {
+                    conexao.Open();
+                    SqlCommand comando = new SqlCommand(consultaSemafaro, conexao);
+                    comando.Parameters.AddWithValue("@descricao", log ?? "");
+                    comando.Parameters.AddWithValue("@dataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
+                    comando.ExecuteNonQuery();
+                    conexao.Close();
+                }
             }
             catch (Exception) { }
 

@@ -1479,7 +1479,7 @@ public partial class frmConfigConstantes : Form
         leitoO2.AppearanceHeader.Options.UseTextOptions = true;
         leitoO2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
         leitoO2.Caption = "%";
-        leitoO2.FieldName = "AnaliseCU";
+        leitoO2.FieldName = "AnaliseO2";
         leitoO2.Name = "leitoO2";
         leitoO2.OptionsColumn.AllowMove = false;
         leitoO2.Visible = true;

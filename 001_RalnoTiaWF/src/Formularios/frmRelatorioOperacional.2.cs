@@ -56,7 +56,7 @@ namespace RalnoTia.WF.Formularios
 
                 for (int aux = 0; aux < analisesFiltradas.Count; aux++)
                 {
-                        if (boletinsFiltrados[aux].status != 1 && boletinsFiltrados[aux].status != 3)
+                        if (analisesFiltradas[aux].CodigoCorridaDia <= boletinsFiltrados.Count && boletinsFiltrados[analisesFiltradas[aux].CodigoCorridaDia - 1].status != 1 && boletinsFiltrados[analisesFiltradas[aux].CodigoCorridaDia - 1].status != 3)
                         {
                             // The status records which analyses have been copied into a tapping
                             // record. 0 means none, 1 means iron, 2 means slag and 3 means both.
@@ -94,9 +94,9 @@ namespace RalnoTia.WF.Formularios
                 //Cálculos Escória
                 for (int aux1 = 0; aux1 < analisesEscoriaFiltradas.Count; aux1++)
                 {
-                    if (boletinsFiltrados[aux1].status == 0 || boletinsFiltrados[aux1].status == 1)
+                    if (analisesEscoriaFiltradas[aux1].CodigoCorridaDia <= boletinsFiltrados.Count && (boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 0 || boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 1))
                     {
-                        if (boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 0 || boletinsFiltrados[aux1 + 1].status == 1 && analisesEscoriaFiltradas.Count != 0 || boletinsFiltrados[aux1 + 1].status == 0 && analisesEscoriaFiltradas.Count != 0)
+                        if (boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 0 || boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 1 && analisesEscoriaFiltradas.Count != 0 || boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].status == 0 && analisesEscoriaFiltradas.Count != 0)
                         {
                             if (boletinsFiltrados[analisesEscoriaFiltradas[aux1].CodigoCorridaDia - 1].numeroCorridaDia == analisesEscoriaFiltradas[aux1].CodigoCorridaDia)
                             {
@@ -307,7 +307,7 @@ namespace RalnoTia.WF.Formularios
                                                 // minutes plus 00:35, so 00:47. Equal start and end
                                                 // times match neither branch and leave the duration
                                                 // as it was.
-                                                TimeSpan dur = new TimeSpan(23 - referencia.Hour, 60 - referencia.Minute, referencia.Second);
+                                                TimeSpan dur = new TimeSpan(23 - referencia.Hour, 60 - referencia.Minute, -referencia.Second);
                                                 DateTime dif = fimHora.Add(dur);
                                                 view.SetRowCellValue(aux, colunaDuracao, string.Format("{0:HH:mm}", dif.ToLongTimeString()));
                                             }

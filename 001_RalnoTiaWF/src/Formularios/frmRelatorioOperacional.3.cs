@@ -34,13 +34,13 @@ namespace RalnoTia.WF.Formularios
 
             BoletimLeito BoletimAux = new BoletimLeito();
             DataTable dt = new DataTable();
-            int linha = 16;
+            int linha = Math.Max(16, _serviceBoletimLeito.ListaBoletimByData(data.ToShortDateString(), DadosUsuario.forno).Count() + 4);
 
             var ListaConfigCarga = _serviceConfigCarga.Selecionar().Where(p => p.habilitado == true).OrderBy(p => p.idMateriaPrima);
 
             // Column 0 holds the row code, column 1 the group label and column 2 the material
-            // name. Columns 3 to 15 hold one charge each, so at most 13 charges fit; index 16 does
-            // not exist.
+            // name. Columns 3 on hold one charge each and the last one ("Conta") their total, so
+            // there are at least 12 charge columns and one for each charge of the day.
             string[,] matriz = new string[35, linha];         
           
             // The latest record of the furnace by Id, used for names only when the date in
@@ -342,7 +342,7 @@ namespace RalnoTia.WF.Formularios
                 BoletimLeito auxBoletimLeito;
                 bool isRetroativo = false;
                 auxBoletimLeito = _serviceBoletimLeito.ListaBoletimByData(data.AddDays(-1).ToShortDateString(), DadosUsuario.forno).OrderByDescending(p => p.Id).FirstOrDefault();
-                // Set unconditionally, so any record found is always copied to today.
+                // Set unconditionally, so any record found is always copied to the viewed date.
                 isRetroativo = true;
                 if (auxBoletimLeito == null)
                     auxBoletimLeito = _serviceBoletimLeito.ListaBoletimByData(data.AddDays(-2).ToShortDateString(), DadosUsuario.forno).OrderByDescending(p => p.Id).FirstOrDefault();
@@ -375,8 +375,8 @@ namespace RalnoTia.WF.Formularios
                         // copied, so they keep the values the BoletimLeito constructor gives them.
                         BoletimLeito leitoAux = new BoletimLeito();      
 
-                        leitoAux.data = DateTime.Now.ToShortDateString();
-                        leitoAux.datahora = DateTime.Now;
+                        leitoAux.data = data.ToShortDateString();
+                        leitoAux.datahora = data;
                         leitoAux.forno = auxBoletimLeito.forno;
                         leitoAux.GusaCarga = auxBoletimLeito.GusaCarga;
                         // Matches the "1" the first branch displays for carried-forward charges.
@@ -456,11 +456,10 @@ namespace RalnoTia.WF.Formularios
                     if (i == 0)
                     {
                         // The first three column names come from matriz[0, j]. Charge columns are
-                        // named 1 to 12, and the last one (j = 15) is named "Conta" instead of
-                        // "13".
+                        // named 1 on, and the last one (j = linha - 1) is named "Conta".
                         if(j < 3)
                             dt.Columns.Add(matriz.GetValue(i, j).ToString(), typeof(string));
-                        else if(j == 15)
+                        else if(j == linha - 1)
                             dt.Columns.Add("Conta", typeof(string));
                         else
                             dt.Columns.Add((j - 2).ToString() ?? "", typeof(string));
@@ -537,8 +536,8 @@ namespace RalnoTia.WF.Formularios
                 coluna4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 coluna4.BestFit();
                 // i - 2 is the 1-based charge position. For example, with two charges listed,
-                // column 3 passes (2 > 1) and column 4 does not (2 > 2).
-                if (listaBoletimLeito.Count() > i - 2)
+                // columns 3 (2 >= 1) and 4 (2 >= 2) pass and column 5 (2 >= 3) does not.
+                if (listaBoletimLeito.Count() >= i - 2)
                 {
                     coluna4.OptionsColumn.AllowEdit = true;
                 }

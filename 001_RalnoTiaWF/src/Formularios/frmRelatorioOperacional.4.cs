@@ -66,8 +66,8 @@ namespace RalnoTia.WF.Formularios
            var view = gcAlteracaoLeito.Views.First() as ColumnView;
            var viewInfo = gridInfo.Views.First() as ColumnView;
 
-           // Column 15 of the mix grid holds the consumption read for every row.
-           var col9 = view.Columns[15];
+           // The last column ("Conta") of the mix grid holds the consumption read for every row.
+           var col9 = view.Columns[view.Columns.Count - 1];
 
             #region BOLETIM FECHAMENTO
            boletim.forno = forno;
@@ -152,8 +152,8 @@ namespace RalnoTia.WF.Formularios
                         }
                     }
                 }
-                // somamp sums column 15 of rows 4 to 10 whether or not a name matched. It is the
-                // total charged mix used by the CF, yield and load column figures.
+                // somamp sums the Conta column of rows 4 to 10 whether or not a name matched. It is
+                // the total charged mix used by the CF, yield and load column figures.
                 if (r > 3&& r < 11)
                 {
                     double soma2 = Convert.ToDouble(view.GetRowCellValue(r, col9));
@@ -176,8 +176,9 @@ namespace RalnoTia.WF.Formularios
           
 
 
-            // fechamentoGusa1 here still holds the value already on the record, not the one
-            // recalculated from the tapping data further down.
+            // Every per-ton ratio below divides by this day's largest accumulated tapping weight
+            // (0 when the day has no taps) and falls back to 0 when it is 0.
+            boletim.fechamentoGusa1 = bcp.Select(p => p.pesoAcumulado).DefaultIfEmpty(0).Max();
             if (boletim.fechamentoGusa1 != 0)
             {
                 boletim.MPEnfornado1 = boletim.MPConsumo1 / boletim.fechamentoGusa1;
@@ -227,9 +228,6 @@ namespace RalnoTia.WF.Formularios
             double cfconv = 0;
             double carvaol = 0;
             double leitoc = 0;
-            // Every per-ton ratio below divides by this day's largest accumulated tapping weight
-            // and falls back to 0 when it is 0.
-            boletim.fechamentoGusa1 = bcp.Max(p => p.pesoAcumulado);
             foreach (var linha in x)
             {
                 if (linha.carvaoPesoAcumulado != 0 && linha.carvaoCF != 0)
@@ -270,13 +268,13 @@ namespace RalnoTia.WF.Formularios
                 if(somamp!= 0)
                 {
                     // Worked example: gusa 60, somamp 105,000, quebra 0 gives 60 × 1000 / 105,000
-                    // × 100 = 57.1. When gusa is 0, this field keeps whatever value it already
-                    // had.
+                    // × 100 = 57.1. When gusa is 0, this field is 0 like the ratios above.
                     double conver = (Convert.ToDouble(boletim.fechamentoGusa1)*1000)/(somamp * (1 + Convert.ToDouble(boletim.MPQuebra1) / 100))*100;
                     boletim.fechamentoRendMetalico1 = conver;
                 }
                 else boletim.fechamentoRendMetalico1 = 0;
             }
+            else boletim.fechamentoRendMetalico1 = 0;
             #endregion
            #region Fechamento COV,COF
             // fechamento COV Bruto || COF Bruto
@@ -307,8 +305,9 @@ namespace RalnoTia.WF.Formularios
            
            
 
-            // The largest accumulated charge count is the day's number of charges.
-            int carga = x.Max(p => p.cargaAcumulado);
+            // The largest accumulated charge count is the day's number of charges (0 without
+            // charging rows).
+            int carga = x.Select(p => p.cargaAcumulado).DefaultIfEmpty(0).Max();
 
             if(carga != 0)
             {
@@ -371,20 +370,19 @@ namespace RalnoTia.WF.Formularios
             #endregion
 
             #region Qualidade Gusa
-                // One try covers both the pig iron and the slag averages. If any Average fails,
-                // for example because a column has only zeros, all twelve fields are zeroed,
-                // including those already averaged.
+                // One try covers both the pig iron and the slag averages. A column with only
+                // zeros averages to 0 on its own; any other failure zeroes all twelve fields.
                 try
                 {
                     if (ac.Count() != 0)
                     {
-                        boletim.analiseC = ac.Where(p => p.AnaliseC != 0).Average(p => p.AnaliseC);
-                            boletim.analiseMn = ac.Where(p => p.AnaliseMn != 0).Average(p => p.AnaliseMn);
-                            boletim.analiseSi = ac.Where(p => p.AnaliseSi != 0).Average(p => p.AnaliseSi);
-                            boletim.analiseS = ac.Where(p => p.AnaliseS != 0).Average(p => p.AnaliseS);
+                        boletim.analiseC = ac.Where(p => p.AnaliseC != 0).Average(p => (double?)p.AnaliseC) ?? 0;
+                            boletim.analiseMn = ac.Where(p => p.AnaliseMn != 0).Average(p => (double?)p.AnaliseMn) ?? 0;
+                            boletim.analiseSi = ac.Where(p => p.AnaliseSi != 0).Average(p => (double?)p.AnaliseSi) ?? 0;
+                            boletim.analiseS = ac.Where(p => p.AnaliseS != 0).Average(p => (double?)p.AnaliseS) ?? 0;
                             // Fe is not averaged and is always stored as 0.
                             boletim.analiseFe = 0;
-                            boletim.analiseP = ac.Where(p => p.AnaliseP != 0).Average(p => p.AnaliseP);
+                            boletim.analiseP = ac.Where(p => p.AnaliseP != 0).Average(p => (double?)p.AnaliseP) ?? 0;
                         
                         
                     }
@@ -393,12 +391,12 @@ namespace RalnoTia.WF.Formularios
                     if (ace.Count() != 0)
                     {
 
-                        boletim.analiseSiO2 = ace.Where(p => p.AnaliseSiO2!= 0).Average(p => p.AnaliseSiO2);
-                        boletim.analiseAl2O3 = ace.Where(p => p.AnaliseAl2O3 != 0).Average(p => p.AnaliseAl2O3);
-                        boletim.analiseCaO = ace.Where(p =>p.AnaliseCaO != 0).Average(p => p.AnaliseCaO);
-                        boletim.analiseMgO = ace.Where(p => p.AnaliseMgO != 0).Average(p => p.AnaliseMgO);
-                        boletim.analiseMnO = ace.Where(p =>p.AnaliseMnO != 0).Average(p => p.AnaliseMnO);
-                        boletim.analiseFeO = ace.Where(p =>p.AnaliseFeO != 0).Average(p => p.AnaliseFeO);
+                        boletim.analiseSiO2 = ace.Where(p => p.AnaliseSiO2!= 0).Average(p => (double?)p.AnaliseSiO2) ?? 0;
+                        boletim.analiseAl2O3 = ace.Where(p => p.AnaliseAl2O3 != 0).Average(p => (double?)p.AnaliseAl2O3) ?? 0;
+                        boletim.analiseCaO = ace.Where(p =>p.AnaliseCaO != 0).Average(p => (double?)p.AnaliseCaO) ?? 0;
+                        boletim.analiseMgO = ace.Where(p => p.AnaliseMgO != 0).Average(p => (double?)p.AnaliseMgO) ?? 0;
+                        boletim.analiseMnO = ace.Where(p =>p.AnaliseMnO != 0).Average(p => (double?)p.AnaliseMnO) ?? 0;
+                        boletim.analiseFeO = ace.Where(p =>p.AnaliseFeO != 0).Average(p => (double?)p.AnaliseFeO) ?? 0;
                         
 
                     }
@@ -478,9 +476,9 @@ namespace RalnoTia.WF.Formularios
 
 
                     boletim.dadosFornoPermeabilidade = boletimMedias.Average(p => p.Permeabilidade);
-                    // Unlike the line above, this takes the last row even when its cargaMedia is
-                    // 0, and it throws if the day has no charging rows.
-                    boletim.dadosFornoCargaHora = x.Last().cargaMedia;
+                    // Like the residence above, this takes the last nonzero hourly charge rate (0
+                    // when there is none).
+                    boletim.dadosFornoCargaHora = x.Where(p => p.cargaMedia != 0).Select(p => p.cargaMedia).LastOrDefault();
                     boletim.dadosFornoTemperaturaGusa = boletimMedias.Average(p => p.TemperaturaGusa);
                     // This replaces the per-charge charcoal value set above whenever averages
                     // exist.

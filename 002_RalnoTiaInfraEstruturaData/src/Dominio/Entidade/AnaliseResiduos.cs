@@ -14,7 +14,7 @@ namespace RalnoTia.Dominio.Entidade
         public double? AnaliseS { get; set; }
         public double? AnaliseC { get; set; }
         public double? AnaliseSi { get; set; }
-        public double? AnaliseCU { get; set; }
+        public double? AnaliseO2 { get; set; }
         public double? AnaliseH2 { get; set; }
         public double? AnaliseN2 { get; set; }
         public double? AnaliseH2O { get; set; }

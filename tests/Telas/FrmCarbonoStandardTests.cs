@@ -72,6 +72,59 @@ namespace RalnoTia.Tests.Telas
             Assert.Equal(1, boletim.Count(b => b.carbonoStandart != null));
         }
 
+        /// <summary>Types the carbon target, presses Enter and loads it as furnace 3 (sent to the
+        /// automation), answering the dialogs.</summary>
+        private List<string> CarregaMetaNoForno3(string meta)
+        {
+            var caixa = Campo<TextBox>(form, "txtCarbonoProcesso");
+            caixa.Text = meta;
+            Aciona(form, "TxtCarbonoProcesso_KeyDown", caixa, new KeyEventArgs(Keys.Return));
+            Campo<CheckBox>(form, "check_Automacao").Checked = true;
+            DadosUsuario.forno = 3;
+            return Respondendo(() => Aciona(form, "btCarregarNivelTermico_Click", null, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void CarregarNivelTermico_GravaEEnviaOPesoDaNovaMeta()
+        {
+            Db.Database.ExecuteSqlCommand("INSERT INTO Variavel (TagInterno) VALUES ('AF2SPesoCarvaoSubida01'), ('AF2SPesoCarvaoSubida02')");
+
+            var textos = CarregaMetaNoForno3("450");
+
+            Assert.Contains("Informações Salvas com Sucesso Calculadora Nível Térmico. ", textos);
+            var nivel = Db.Set<NivelTermico>().AsNoTracking().OrderByDescending(n => n.Id).First();
+            Assert.Equal(450, nivel.carbonoDesejado);
+            Assert.Equal(6613, nivel.pesoCarvao);
+            // First lift 900 and jog 200: 900 - 100 and 6613 - 100 - 900.
+            Assert.Equal(new[] { (800.0, 1L), (5613.0, 2L) }, Db.Database.SqlQuery<EscritaLida>("SELECT valor, variavel_Id FROM EscritaVariavel ORDER BY Id").Select(e => (e.valor, e.variavel_Id)));
+        }
+
+        [Fact]
+        public void CarregarNivelTermico_FalhaAoEnviarAvisaErro()
+        {
+            Db.Database.ExecuteSqlCommand("DROP TABLE EscritaVariavel");
+
+            var textos = CarregaMetaNoForno3("450");
+
+            Assert.Equal(new[] { "Deseja enfornar 450 kg/carga de Carvão Vegetal?", "Erro ao salvar informações da calculadora. Favor tentar novamente." }, textos);
+        }
+
+        private class EscritaLida
+        {
+            public double valor { get; set; }
+            public long variavel_Id { get; set; }
+        }
+
+        [Fact]
+        public void TaxaUtilPerc_DatasAtuaisSelecionaveis()
+        {
+            var ate = Campo<DateTimePicker>(form, "dateTimePicker2");
+
+            ate.Value = DateTime.Today;
+
+            Assert.Equal(DateTime.Today, ate.Value);
+        }
+
         [Fact]
         public void CarregarNivelTermico_VersaoAntigaRecusada()
         {

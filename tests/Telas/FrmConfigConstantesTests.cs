@@ -23,6 +23,7 @@ namespace RalnoTia.Tests.Telas
             DadosUsuario.Unidade = "Gusa";
             Db.Set<Constantes>().Add(new Constantes { Variavel = "PerdaCalor", Descricao = "Perda de calor", Valor = 1.5, Forno = 1 });
             Db.Set<ConfigCarga>().Add(new ConfigCarga { nomeMaterial = "MF1", habilitado = false });
+            Db.Set<AnaliseResiduos>().Add(new AnaliseResiduos { Material = "Pó", AnaliseO2 = 1.5 });
             Db.SaveChanges();
             _form = new frmConfigConstantes();
             _form.Show();
@@ -59,6 +60,19 @@ namespace RalnoTia.Tests.Telas
             Campo<GridView>(_form, "viewConfigCarga").SetRowCellValue(0, Campo<GridColumn>(_form, "habilitado"), true);
             Salva("btSalvarCargas_Click");
             Assert.True(Db.Set<ConfigCarga>().AsNoTracking().Single().habilitado);
+        }
+
+        [Fact]
+        public void ResiduosDoLeito_ColunaO2MostraEGravaAnaliseO2()
+        {
+            var view = Campo<GridView>(_form, "advMatrizLeito");
+            var o2 = Campo<GridColumn>(_form, "leitoO2");
+            Assert.Equal(1.5, view.GetRowCellValue(0, o2));
+
+            view.SetRowCellValue(0, o2, 2.5);
+            Salva("btSalvarAnaliseResiduos_Click");
+
+            Assert.Equal(2.5, Db.Set<AnaliseResiduos>().AsNoTracking().Single().AnaliseO2);
         }
 
         [Fact]

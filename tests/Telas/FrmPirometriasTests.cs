@@ -102,6 +102,27 @@ namespace RalnoTia.Tests.Telas
         }
 
         [Fact]
+        public void GraficoTempTopoMedia_MediaDasColunasEsquerdaEDireita()
+        {
+            var dia = DateTime.Today.AddDays(-1);
+            Db.Database.ExecuteSqlCommand("INSERT INTO Processo (Forno, DataHora, TemperaturaGasTopoEsquerda, TemperaturaGasTopoDireita) VALUES (1, @p0, 100, 200)", dia.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"));
+
+            using (var tela = new frmPirometrias())
+            {
+                tela.Show();
+                Campo<ComboBoxEdit>(tela, "lstIntervalo").Text = "10 Minutos";
+                Aciona(tela, "AtualizaGrafico", "Gás de Topo", "Temp. Topo Média", dia, dia.AddDays(1));
+
+                var serie = Assert.Single(Campo<ChartControl>(tela, "chartControl1").Series);
+                Assert.Equal(new[] { 150.0 }, serie.Points.Select(p => p.Values[0]));
+
+                // An item that is not in the list plots nothing.
+                Aciona(tela, "AtualizaGrafico", "Ferro Gusa", "Peso", dia, dia.AddDays(1));
+                Assert.Empty(Campo<ChartControl>(tela, "chartControl1").Series);
+            }
+        }
+
+        [Fact]
         public void CriaPena_ColunaQueOBancoNaoTemChegaComoSqlException()
         {
             Assert.Throws<SqlException>(() => Graficos.CriaPena("PesoGusa", "Peso", new ChartControl(), "Ferro Gusa", DateTime.Today, DateTime.Now, true, true, "FORMAT(DataHora,'MM/dd/yyyy HH:mm:ss')"));

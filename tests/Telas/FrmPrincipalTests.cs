@@ -67,6 +67,13 @@ namespace RalnoTia.Tests.Telas
 
                 Assert.IsType<frmCadMateriaPrima>(Assert.Single(painel.Controls.Cast<Control>()));
                 Assert.True(anterior.IsDisposed);
+
+                // Links that clear the panel dispose the screen they take off it too.
+                anterior = (Form)painel.Controls[0];
+                Aciona(tela, "mnuRelRelatorioEscoria_LinkClicked", null, null);
+
+                Assert.IsType<frmRelatorioEscoria>(Assert.Single(painel.Controls.Cast<Control>()));
+                Assert.True(anterior.IsDisposed);
             }
         }
 

@@ -53,6 +53,22 @@ namespace RalnoTia.Tests.Telas
         private BoletimCorrida Corrida(int numero) =>
             Db.Set<BoletimCorrida>().AsNoTracking().Single(b => b.forno == 1 && b.numeroCorridaDia == numero);
 
+        /// <summary>Stores one burden change of furnace 1 on the day, every value 0 but MF1's.</summary>
+        private void IncluiLeito(DateTime dia, int numero, double mf1, string nomeMf1 = null)
+        {
+            var leito = new BoletimLeito { forno = 1, data = dia.ToShortDateString(), datahora = dia, leitoNumero = numero, leitoHora = dia, GusaCarga = 2, MF1_Nome = nomeMf1 };
+            foreach (var valor in typeof(BoletimLeito).GetProperties().Where(p => p.Name.EndsWith("_Valor")))
+                valor.SetValue(leito, 0.0);
+            leito.MF1_Valor = mf1;
+            new BoletimLeitoService(Db).Incluir(leito);
+        }
+
+        private BoletimFechamentoDia Fechamento(int forno)
+        {
+            Campo<TabControl>(form, "tabControl1").SelectedIndex = 3;
+            return Db.Set<BoletimFechamentoDia>().AsNoTracking().Single(b => b.forno == forno && b.data == Hoje);
+        }
+
         [Fact]
         public void Load_MostraCarregamentoECorridasDoDiaDoForno()
         {
@@ -127,6 +143,85 @@ namespace RalnoTia.Tests.Telas
 
             Assert.Equal(string.Format("{0:N0}", 10100), view.GetRowCellValue(4, view.Columns[15]));
             Assert.Equal(string.Format("{0:N0}", 14100), view.GetRowCellValue(32, view.Columns[15]));
+            Assert.True(view.Columns[4].OptionsColumn.AllowEdit);
+            Assert.False(view.Columns[5].OptionsColumn.AllowEdit);
+        }
+
+        [Fact]
+        public void AlteracoesLeito_MaisCargasQueDozeGanhamColunasAntesDaConta()
+        {
+            for (int n = 1; n <= 14; n++)
+                IncluiLeito(DateTime.Now, n, 100);
+            Abre();
+            var view = Campo<GridView>(form, "gridView2");
+
+            Assert.Equal(3 + 14 + 1, view.Columns.Count);
+            Assert.Equal(string.Format("{0:N0}", 1400), view.GetRowCellValue(4, view.Columns[17]));
+            Assert.True(view.Columns[16].OptionsColumn.AllowEdit);
+            Assert.False(view.Columns[17].OptionsColumn.AllowEdit);
+        }
+
+        [Fact]
+        public void AlteracoesLeito_DiaPassadoSemLeitoRecebeUmaCopiaNaSuaData()
+        {
+            var dia = DateTime.Today.AddDays(-3);
+            IncluiLeito(dia.AddDays(-1), 7, 100, "Sinter");
+            Abre();
+            Campo<DevExpress.XtraEditors.DateEdit>(form, "dtConsultaBoletim").DateTime = dia;
+
+            Aciona(form, "preencheGridAlteracoesLeito", dia);
+            Aciona(form, "preencheGridAlteracoesLeito", dia);
+
+            var copia = Db.Set<BoletimLeito>().AsNoTracking().Where(b => b.data != null && b.leitoNumero == 1).ToList();
+            Assert.Equal(dia.ToShortDateString(), Assert.Single(copia).data);
+            Assert.Equal("Sinter", copia[0].MF1_Nome);
+        }
+
+        [Fact]
+        public void CopiaAnalises_GusaEEscoriaVaoParaACorridaDoNumero()
+        {
+            Db.Database.ExecuteSqlCommand("UPDATE BoletimCorrida SET status = 1 WHERE forno = 1 AND numeroCorridaDia = 1");
+            Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, Date = Hoje, OrigemGusa = "Canal de Corrida", CodigoCorridaDia = 2, AnaliseC = 4.5 });
+            Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = Hoje, CodigoCorridaDia = 1, AnaliseCaO = 41 });
+            Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = Hoje, CodigoCorridaDia = 2, AnaliseCaO = 40 });
+            Db.SaveChanges();
+            Abre();
+
+            Aciona(form, "FillboletimCorridas", Hoje);
+
+            Assert.Equal(4.5, Corrida(2).gusaC);
+            Assert.Equal(40, Corrida(2).escoriaCaO);
+            Assert.Equal(41, Corrida(1).escoriaCaO);
+            Assert.Equal(new[] { 3, 3 }, new[] { Corrida(1).status, Corrida(2).status });
+        }
+
+        [Fact]
+        public void Fechamento_ConsumoPorGusaDoDiaEMediaSoDasAnalisesComValor()
+        {
+            IncluiLeito(DateTime.Now, 1, 5000, "Sinter");
+            Db.Set<AnaliseCorrida>().Add(new AnaliseCorrida { Forno = 1, Date = Hoje, OrigemGusa = "Canal de Corrida", CodigoCorridaDia = 1, AnaliseC = 4.5 });
+            Db.SaveChanges();
+            Abre();
+
+            var fechamento = Fechamento(1);
+
+            Assert.Equal("Sinter", fechamento.MPNome1);
+            Assert.Equal(5000, fechamento.MPConsumo1);
+            Assert.Equal(5000.0 / 310, fechamento.MPEnfornado1.Value, 6);
+            Assert.Equal(4.5, fechamento.analiseC);
+            Assert.Equal(0, fechamento.analiseMn);
+        }
+
+        [Fact]
+        public void Fechamento_DiaSemCorridasNemCarregamentoGravaZeros()
+        {
+            DadosUsuario.forno = 3;
+            Abre();
+
+            var fechamento = Fechamento(3);
+
+            Assert.Equal(0, fechamento.fechamentoGusa1);
+            Assert.Equal(0, fechamento.dadosFornoColunaCarga);
         }
 
         [Fact]

@@ -53,13 +53,14 @@ namespace RalnoTia.Tests.Telas
         private BoletimCorrida Corrida(int numero) =>
             Db.Set<BoletimCorrida>().AsNoTracking().Single(b => b.forno == 1 && b.numeroCorridaDia == numero);
 
-        /// <summary>Stores one burden change of furnace 1 on the day, every value 0 but MF1's.</summary>
-        private void IncluiLeito(DateTime dia, int numero, double mf1, string nomeMf1 = null)
+        /// <summary>Stores one burden change of furnace 1 on the day, every value 0 but MF1's and MF2's.</summary>
+        private void IncluiLeito(DateTime dia, int numero, double mf1, string nomeMf1 = null, double mf2 = 0)
         {
             var leito = new BoletimLeito { forno = 1, data = dia.ToShortDateString(), datahora = dia, leitoNumero = numero, leitoHora = dia, GusaCarga = 2, MF1_Nome = nomeMf1 };
             foreach (var valor in typeof(BoletimLeito).GetProperties().Where(p => p.Name.EndsWith("_Valor")))
                 valor.SetValue(leito, 0.0);
             leito.MF1_Valor = mf1;
+            leito.MF2_Valor = mf2;
             new BoletimLeitoService(Db).Incluir(leito);
         }
 
@@ -128,16 +129,8 @@ namespace RalnoTia.Tests.Telas
         [Fact]
         public void AlteracoesLeito_TotalizaMateriaisNaColunaConta()
         {
-            var servico = new BoletimLeitoService(Db);
             foreach (var sinter in new[] { 5000.0, 5100.0 })
-            {
-                var leito = new BoletimLeito { forno = 1, data = Hoje, datahora = DateTime.Now, leitoNumero = (int)sinter, leitoHora = DateTime.Now, GusaCarga = 2 };
-                foreach (var valor in typeof(BoletimLeito).GetProperties().Where(p => p.Name.EndsWith("_Valor")))
-                    valor.SetValue(leito, 0.0);
-                leito.MF1_Valor = sinter;
-                leito.MF2_Valor = 2000;
-                servico.Incluir(leito);
-            }
+                IncluiLeito(DateTime.Now, (int)sinter, sinter, mf2: 2000);
             Abre();
             var view = Campo<GridView>(form, "gridView2");
 

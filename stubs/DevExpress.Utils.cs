@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.Utils and DevExpress.Data (DevExpress WinForms, not on the package
-// registry): appearance objects and the enums the program's screens name. Also holds one marker
-// type for each DevExpress namespace that the screens only name in a `using`.
+// registry): appearance objects and the enums the program's screens name.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -69,11 +68,3 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None }
 }
-
-// Namespaces the screens only name in a `using`: a namespace exists only if a type is in it.
-namespace DevExpress.Utils.Drawing { internal static class NamespaceMarker { } }
-namespace DevExpress.Export { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraBars { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraBars.Navigation { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraRichEdit.Layout { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraScheduler.Native { internal static class NamespaceMarker { } }

@@ -311,5 +311,3 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCalcEdit : RepositoryItem { }
     public class RepositoryItemTimeEdit : RepositoryItem { }
 }
-
-namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespaceMarker { } }

@@ -741,7 +741,3 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
     }
 }
-
-// Namespaces the screens only name in a `using`.
-namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraGrid.Scrolling { internal static class NamespaceMarker { } }

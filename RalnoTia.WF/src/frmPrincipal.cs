@@ -9,7 +9,6 @@ using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Servicos;
 using System.Data.SqlClient;
 using AutoUpdaterDotNET;
-using RalnoTia.Dominio.Entidade;
 using RalnoTia.WF.Formularios;
 
 namespace RalnoTia.WF

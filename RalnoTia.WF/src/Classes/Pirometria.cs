@@ -1,5 +1,3 @@
-using RalnoTia.Dominio.Entidade;
-using System;
 using System.Collections.Generic;
 
 namespace RalnoTia.WF.Classes

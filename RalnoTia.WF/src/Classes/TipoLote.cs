@@ -1,4 +1,3 @@
-using RalnoTia.Dominio.Entidade;
 using System.Collections.Generic;
 
 namespace RalnoTia.WF.Classes

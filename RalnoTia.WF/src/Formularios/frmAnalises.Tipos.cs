@@ -1,7 +1,4 @@
-using DevExpress.XtraGrid.Columns;
-using RalnoTia.WF.Classes;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Servico.Servicos;
 using System;
 using System.Linq;
 using System.Windows.Forms;

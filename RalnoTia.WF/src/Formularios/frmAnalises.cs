@@ -4,14 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Dominio.Entidade;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
 using RalnoTia.WF.Modelo;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Grid;
-using System.ComponentModel;
 
 namespace RalnoTia.WF.Formularios
 {

@@ -3,17 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Scrolling;
-using RalnoTia.Servico.Servicos;
-using System.Linq.Expressions;
-using DevExpress.XtraGrid;
-using DevExpress.XtraBars;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
 using RalnoTia.Dominio.Entidade;
-using DevExpress.XtraRichEdit.Layout;
-using Microsoft.CSharp.RuntimeBinder;
-using DXPrinting = DevExpress.XtraPrinting;
 
 
 namespace RalnoTia.WF.Formularios

@@ -1,25 +1,12 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Servico.Servicos;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
-using DevExpress.XtraPrinting;
-using DevExpress.Utils;
-using DevExpress.XtraNavBar;
-using DevExpress.XtraScheduler.Native;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using RalnoTia.WF.BoletimCarregamentoDataSetTableAdapters;
-using DevExpress.XtraSplashScreen;
-using System.Data;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using System.Security.Principal;
-using System.Security.Cryptography;
 
 namespace RalnoTia.WF.Formularios
 {

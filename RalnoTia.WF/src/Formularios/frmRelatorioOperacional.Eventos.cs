@@ -1,21 +1,13 @@
-using DevExpress.Export;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Servico.Servicos;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
-using RalnoTia.WF;
 namespace RalnoTia.WF.Formularios
 {
     public partial class frmRelatorioOperacional : Form

@@ -1,6 +1,4 @@
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 using RalnoTia.Dominio.Entidade;
 using System;
 using System.Collections.Generic;

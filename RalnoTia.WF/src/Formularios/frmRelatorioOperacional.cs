@@ -1,30 +1,16 @@
-using DevExpress.Data;
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using RalnoTia.Servico;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
-using System.Drawing;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using AutoUpdaterDotNET;
 using Microsoft.Reporting.WinForms;
 using DevExpress.XtraSplashScreen;
-using RalnoTia.WF.Formularios;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using RalnoTia.WF.Classes;
-using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
-using SolidBrush = System.Drawing.SolidBrush;
-using PointF = System.Drawing.PointF;
 using Point = System.Drawing.Point;
-using Rectangle = System.Drawing.Rectangle;
-using System.Threading;
 
 
 namespace RalnoTia.WF.Formularios

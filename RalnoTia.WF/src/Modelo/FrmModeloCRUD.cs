@@ -1,10 +1,7 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Servico.Interfaces;
 using RalnoTia.InfraEstrutura.Data;
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace RalnoTia.WF.Modelo
 {

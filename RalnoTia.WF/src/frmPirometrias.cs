@@ -232,7 +232,7 @@ namespace RalnoTia.WF
             InitializeComponent();
             _db = Sessao.RetornaConexaoBD();
             _servicoUsuario = new UsuarioService(_db);
-            _listaItensPirometria = Pirometria.RetornaLIstaItensGraficoPirometria();
+            _listaItensPirometria = Pirometria.RetornaListaItensGraficoPirometria();
             _serviceAjustes = new AjustesService(_db);
             _serviceAnaliseEscoria = new ServiceAnaliseEscoria(_db);
             _serviceAnaliseGusa = new ServiceAnaliseCorrida(_db);
@@ -282,13 +282,10 @@ namespace RalnoTia.WF
             // instead.
             if (corridasEscoria is null)
             {
-                var corridasEscoriaLast = _serviceAnaliseEscoria
+                corridasEscoria = _serviceAnaliseEscoria
                 .ListaAnaliseByData(DateTime.Now.AddDays(-1).Date.ToShortDateString(), DadosUsuario.forno)
                 .OrderByDescending(p => p.CodigoCorridaDia)
                 .FirstOrDefault();
-
-                corridasEscoria = corridasEscoriaLast;
-
             }
 
             // Each FirstOrDefault below re-enumerates the query, so the service query may run once

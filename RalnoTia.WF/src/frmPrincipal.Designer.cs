@@ -84,7 +84,7 @@ namespace RalnoTia.WF
             this.mnuConfAjuda = new DevExpress.XtraNavBar.NavBarItem();
             this.mnuConfSobre = new DevExpress.XtraNavBar.NavBarItem();
             this.mnuConfUsuarios = new DevExpress.XtraNavBar.NavBarItem();
-            this.nmuAlarme = new DevExpress.XtraNavBar.NavBarItem();
+            this.mnuAlarme = new DevExpress.XtraNavBar.NavBarItem();
             this.mnuCarrMateriaPrima = new DevExpress.XtraNavBar.NavBarItem();
             this.mnuCarrCalculoLeitoFusao = new DevExpress.XtraNavBar.NavBarItem();
             this.mnuCarrTrajetoriaCargas = new DevExpress.XtraNavBar.NavBarItem();
@@ -484,7 +484,7 @@ namespace RalnoTia.WF
             this.mnuRelRelatorioEscoria,
             this.mnuIndicesTecnologicos,
             this.mnuProResumoIndice,
-            this.nmuAlarme});
+            this.mnuAlarme});
             this.navBarControl1.Location = new System.Drawing.Point(0, 57);
             this.navBarControl1.LookAndFeel.SkinName = "Seven Classic";
             this.navBarControl1.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -1009,7 +1009,7 @@ namespace RalnoTia.WF
             new DevExpress.XtraNavBar.NavBarItemLink(this.mnuConfAjuda),
             new DevExpress.XtraNavBar.NavBarItemLink(this.mnuConfSobre),
             new DevExpress.XtraNavBar.NavBarItemLink(this.mnuConfUsuarios),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.nmuAlarme)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.mnuAlarme)});
             this.mnuConfiguracoes.Name = "mnuConfiguracoes";
             this.mnuConfiguracoes.TopVisibleLinkIndex = 1;
             // 
@@ -1100,20 +1100,20 @@ namespace RalnoTia.WF
             this.mnuConfUsuarios.Name = "mnuConfUsuarios";
             this.mnuConfUsuarios.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.mnuConfUsuarios_LinkClicked);
             // 
-            // nmuAlarme
+            // mnuAlarme
             // 
-            this.nmuAlarme.Appearance.Font = new System.Drawing.Font("Arial", 9.75F);
-            this.nmuAlarme.Appearance.Options.UseFont = true;
-            this.nmuAlarme.AppearanceHotTracked.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Underline);
-            this.nmuAlarme.AppearanceHotTracked.ForeColor = System.Drawing.Color.Black;
-            this.nmuAlarme.AppearanceHotTracked.Options.UseFont = true;
-            this.nmuAlarme.AppearanceHotTracked.Options.UseForeColor = true;
-            this.nmuAlarme.AppearancePressed.Font = new System.Drawing.Font("Arial", 9.75F);
-            this.nmuAlarme.AppearancePressed.Options.UseFont = true;
-            this.nmuAlarme.CanDrag = false;
-            this.nmuAlarme.Caption = "Alarme";
-            this.nmuAlarme.Name = "nmuAlarme";
-            this.nmuAlarme.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.nmuAlarme_LinkClicked);
+            this.mnuAlarme.Appearance.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.mnuAlarme.Appearance.Options.UseFont = true;
+            this.mnuAlarme.AppearanceHotTracked.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Underline);
+            this.mnuAlarme.AppearanceHotTracked.ForeColor = System.Drawing.Color.Black;
+            this.mnuAlarme.AppearanceHotTracked.Options.UseFont = true;
+            this.mnuAlarme.AppearanceHotTracked.Options.UseForeColor = true;
+            this.mnuAlarme.AppearancePressed.Font = new System.Drawing.Font("Arial", 9.75F);
+            this.mnuAlarme.AppearancePressed.Options.UseFont = true;
+            this.mnuAlarme.CanDrag = false;
+            this.mnuAlarme.Caption = "Alarme";
+            this.mnuAlarme.Name = "mnuAlarme";
+            this.mnuAlarme.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.mnuAlarme_LinkClicked);
             // 
             // mnuCarrMateriaPrima
             // 
@@ -1299,7 +1299,7 @@ namespace RalnoTia.WF
         private DevExpress.XtraNavBar.NavBarItem mnuRelRelatorioEscoria;
         private DevExpress.XtraNavBar.NavBarItem mnuIndicesTecnologicos;
         private DevExpress.XtraNavBar.NavBarItem mnuProResumoIndice;
-        private DevExpress.XtraNavBar.NavBarItem nmuAlarme;
+        private DevExpress.XtraNavBar.NavBarItem mnuAlarme;
         private System.Windows.Forms.PictureBox pictureBox2;
         private DevExpress.XtraEditors.SimpleButton btVerifAtualiza;
         private System.Windows.Forms.Label label1;

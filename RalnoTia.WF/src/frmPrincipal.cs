@@ -266,13 +266,11 @@ namespace RalnoTia.WF
                         // Only unit "Gusa" gets here. The AUX value is read straight from
                         // opcVariaveis through its own SqlConnection on Program.ConectionString,
                         // not through the services' context.
-                        string connetionString;
                         SqlConnection cnn;
-                        connetionString = Program.ConectionString;
 
 
                         string sql = "SELECT Valor FROM [TORTAZOBanco].[dbo].[opcVariaveis] WHERE TagInterno ='AUX_TaxaInjecaoFinos'";
-                        cnn = new SqlConnection(connetionString);
+                        cnn = new SqlConnection(Program.ConectionString);
                         try
                         {
                             cnn.Open();
@@ -398,7 +396,7 @@ namespace RalnoTia.WF
         private void PrintScreen()
         {
             Bitmap bmp = null;
-            Graphics KavlaGraf = null;
+            Graphics grafico = null;
             string FolderPath = null;
 
             // Any failure in capture, save or opening Explorer is shown in a message.
@@ -407,8 +405,8 @@ namespace RalnoTia.WF
                 // Only the primary screen is captured, from its top-left corner at the size of its
                 // bounds. Other monitors are not included.
                 bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-                KavlaGraf = Graphics.FromImage(bmp);
-                KavlaGraf.CopyFromScreen(0, 0, 0, 0, bmp.Size);
+                grafico = Graphics.FromImage(bmp);
+                grafico.CopyFromScreen(0, 0, 0, 0, bmp.Size);
                 FolderPath = Application.StartupPath.ToString() + @"\Prints";
                 var dir = new DirectoryInfo(FolderPath);
 
@@ -427,10 +425,10 @@ namespace RalnoTia.WF
             finally
             {
                 bmp?.Dispose();
-                KavlaGraf?.Dispose();
+                grafico?.Dispose();
                 bmp = null;
                 FolderPath = null;
-                KavlaGraf = null;
+                grafico = null;
             }
         }
 
@@ -892,14 +890,14 @@ namespace RalnoTia.WF
             if (pnForm.Controls.Count != 0)
                 pnForm.Controls[0].Dispose();
             pnForm.Controls.Clear();
-            frmResumoIndices FADesempenho = new frmResumoIndices();
-            FADesempenho.TopLevel = false;
-            FADesempenho.AutoScroll = false;
-            pnForm.Controls.Add(FADesempenho);
-            FADesempenho.Show();
+            frmResumoIndices frm = new frmResumoIndices();
+            frm.TopLevel = false;
+            frm.AutoScroll = false;
+            pnForm.Controls.Add(frm);
+            frm.Show();
         }
 
-        private void nmuAlarme_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        private void mnuAlarme_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             DadosUsuario.telaatual = "Alarme";
 

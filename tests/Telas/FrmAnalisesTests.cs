@@ -47,7 +47,7 @@ namespace RalnoTia.Tests.Telas
             using (var frm = new frmAnalises())
             {
                 frm.Show();
-                var gradeGas = Campo<GridControl>(frm, "c");
+                var gradeGas = Campo<GridControl>(frm, "gcGasTopo");
                 Assert.Equal(new[] { Hoje }, Coluna(gradeGas, "data"));
                 Assert.Equal(new[] { "1" }, Coluna(gradeGas, "forno"));
                 Assert.Equal(new[] { Hoje }, Coluna(Campo<GridControl>(frm, "gridControl2"), "data"));

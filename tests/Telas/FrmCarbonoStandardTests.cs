@@ -59,7 +59,7 @@ namespace RalnoTia.Tests.Telas
             Db.SaveChanges();
             Campo<TextEdit>(form, "txtCarbono").Text = "460";
 
-            var textos = Respondendo(() => Aciona(form, "btSalvarAnomalia_Click", null, EventArgs.Empty));
+            var textos = Respondendo(() => Aciona(form, "btSalvarStandard_Click", null, EventArgs.Empty));
 
             Assert.Contains("Carbono Standard alterado com sucesso para 460 kg/t", textos);
             Assert.Equal("460", Campo<Label>(form, "lblCarbonoStandard").Text);

@@ -74,7 +74,7 @@ namespace RalnoTia.Resources
         /// <summary>
         /// Hot-metal temperature of the furnace's thermal-level loads over the period.
         /// </summary>
-        public static void geraGraficoTmperaturaGusa(ChartControl grafico, DateTime inicio, DateTime fim, int forno)
+        public static void geraGraficoTemperaturaGusa(ChartControl grafico, DateTime inicio, DateTime fim, int forno)
         {
             var _serviceNivelTermico = new NivelTermicoService(Sessao.RetornaConexaoBD());
 

@@ -49,7 +49,7 @@ namespace RalnoTia.WF.Classes
         /// <summary>
         /// Criar Lista Estática de Itens Para o Gráfico Pirometria
         /// </summary>
-        public static List<Pirometria> RetornaLIstaItensGraficoPirometria()
+        public static List<Pirometria> RetornaListaItensGraficoPirometria()
         {
             // Requires DadosUsuario.Unidade to be non-null. The instance Equals calls below would
             // throw NullReferenceException otherwise.

@@ -51,7 +51,7 @@ namespace RalnoTia.WF.Formularios
             this.lblCbFornoGas = new System.Windows.Forms.Label();
             this.cbFornoAnaliseGas = new DevExpress.XtraEditors.LookUpEdit();
             this.pnGas = new System.Windows.Forms.Panel();
-            this.c = new DevExpress.XtraGrid.GridControl();
+            this.gcGasTopo = new DevExpress.XtraGrid.GridControl();
             this.advBandedGridView2 = new DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView();
             this.rpUsuario = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.pnCarvaoVegetal = new System.Windows.Forms.Panel();
@@ -70,7 +70,7 @@ namespace RalnoTia.WF.Formularios
             ((System.ComponentModel.ISupportInitialize)(this.lstCorridas.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbForno.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbFornoAnaliseGas.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcGasTopo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bdsCarvaoVegetal)).BeginInit();
@@ -280,17 +280,17 @@ namespace RalnoTia.WF.Formularios
             // 
             // pnGas
             // 
-            this.pnGas.Controls.Add(this.c);
+            this.pnGas.Controls.Add(this.gcGasTopo);
             this.pnGas.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnGas.Name = "pnGas";
             this.pnGas.Size = new System.Drawing.Size(907, 250);
             this.pnGas.Visible = false;
-            this.c.DataSource = this.tortazoBancoDataSetGasTopo1.AnaliseGasTopo;
-            this.c.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c.MainView = this.advBandedGridView2;
-            this.c.Name = "c";
-            this.c.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rpUsuario });
-            this.advBandedGridView2.GridControl = this.c;
+            this.gcGasTopo.DataSource = this.tortazoBancoDataSetGasTopo1.AnaliseGasTopo;
+            this.gcGasTopo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcGasTopo.MainView = this.advBandedGridView2;
+            this.gcGasTopo.Name = "gcGasTopo";
+            this.gcGasTopo.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rpUsuario });
+            this.advBandedGridView2.GridControl = this.gcGasTopo;
             this.advBandedGridView2.Name = "advBandedGridView2";
             this.rpUsuario.Name = "rpUsuario";
             // 
@@ -349,7 +349,7 @@ namespace RalnoTia.WF.Formularios
             ((System.ComponentModel.ISupportInitialize)(this.cbFornoAnaliseGas.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bdsCarvaoVegetal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bdsPrincipal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.c)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcGasTopo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             this.pnlConteudo.ResumeLayout(false);

@@ -13,16 +13,16 @@ namespace RalnoTia.WF.Formularios
             {
                 if (bdsPrincipal.Current != null && bdsPrincipal.Current is Analise)
                 {
-                    var tester = (Analise)bdsPrincipal.Current;
+                    var analise = (Analise)bdsPrincipal.Current;
                     // Every save restamps the analysis with the current local time, so editing an
                     // existing one also moves its time.
-                    tester.DataHora = DateTime.Now;
+                    analise.DataHora = DateTime.Now;
                     // An Id of zero marks an analysis not yet stored, so it is inserted; any other
                     // Id is updated.
-                    if( tester.Id == 0)
-                        return _servico.Incluir(tester) != null ? true : false;
+                    if( analise.Id == 0)
+                        return _servico.Incluir(analise) != null ? true : false;
                     else
-                        return _servico.Alterar(tester) != null ? true : false;
+                        return _servico.Alterar(analise) != null ? true : false;
                 }
             }
             catch (Exception erro)
@@ -57,15 +57,15 @@ namespace RalnoTia.WF.Formularios
             }
             else if(modo == 3)
             {
-                var teste = txtDataConsulta.DateTime.Date.ToShortDateString();
+                var dataConsulta = txtDataConsulta.DateTime.Date.ToShortDateString();
 
                 // Date is compared as text, so it must be stored in the same short-date format
                 // that the current culture gives for the chosen day.
-                var correlacao = _serviceAnaliseEscoria.Selecionar().Where(p => p.Date == teste).OrderBy(p => p.CodigoCorridaDia).ToList();
+                var escorias = _serviceAnaliseEscoria.Selecionar().Where(p => p.Date == dataConsulta).OrderBy(p => p.CodigoCorridaDia).ToList();
                 // With no taps for the day, the previous data source stays bound.
-                if(correlacao.Count != 0)
+                if(escorias.Count != 0)
                 {
-                    lstCorridas.Properties.DataSource = correlacao;
+                    lstCorridas.Properties.DataSource = escorias;
                 }
             }
             bdsPrincipal.Position = posicao;

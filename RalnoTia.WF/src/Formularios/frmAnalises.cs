@@ -60,7 +60,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.Panel pnAnalises;
         private System.Windows.Forms.RadioButton rbFornecedor;
         private System.Windows.Forms.RadioButton rbExternas;
-        private System.Windows.Forms.RadioButton rbIntensas;
+        private System.Windows.Forms.RadioButton rbInternas;
         private System.Windows.Forms.Panel pnVisualizacao;
         private System.Windows.Forms.RadioButton rbVisuTodos;
         private System.Windows.Forms.RadioButton rbVisuIndividual;
@@ -97,7 +97,7 @@ namespace RalnoTia.WF.Formularios
         private DevExpress.XtraEditors.DateEdit dtAnaliseGas;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Panel pnCarvaoVegetal;
-        private DevExpress.XtraGrid.GridControl c;
+        private DevExpress.XtraGrid.GridControl gcGasTopo;
         private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView advBandedGridView2;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn intervaloHora;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn usuario;

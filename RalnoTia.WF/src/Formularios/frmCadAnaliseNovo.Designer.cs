@@ -240,7 +240,7 @@ namespace RalnoTia.WF.Formularios
             this.cbOrigemResiduo = new ComboBoxEdit();
             this.lblOrigem = new Label();
             this.pnGas = new Panel();
-            this.c = new GridControl();
+            this.gcGasTopo = new GridControl();
             this.advBandedGridView2 = new AdvBandedGridView();
             this.intervaloHora = new BandedGridColumn();
             this.usuario = new BandedGridColumn();
@@ -586,13 +586,13 @@ namespace RalnoTia.WF.Formularios
             // 
             // pnGas
             // 
-            this.c.RepositoryItems.AddRange(new RepositoryItem[] { this.rpUsuario, this.repositoryItemTimeEdit1, this.repositoryItemCalcEdit1 });
-            this.c.ViewCollection.AddRange(new BaseView[] { this.advBandedGridView2, this.bandedGridView1, this.gridView4 });
-            Colunas(this.c, this.advBandedGridView2, "Intervalo|Usuário|Hora|CO|CO2|H2|CO/CO2|ETA CO|Sonda|Temp. topo|Temp. sopro|Vazão sopro|O2|CH4|N2",
+            this.gcGasTopo.RepositoryItems.AddRange(new RepositoryItem[] { this.rpUsuario, this.repositoryItemTimeEdit1, this.repositoryItemCalcEdit1 });
+            this.gcGasTopo.ViewCollection.AddRange(new BaseView[] { this.advBandedGridView2, this.bandedGridView1, this.gridView4 });
+            Colunas(this.gcGasTopo, this.advBandedGridView2, "Intervalo|Usuário|Hora|CO|CO2|H2|CO/CO2|ETA CO|Sonda|Temp. topo|Temp. sopro|Vazão sopro|O2|CH4|N2",
                 this.intervaloHora, this.usuario, this.Horas, this.gasCO, this.gasCO2, this.gasH2, this.gasCOCO2, this.gasETACO, this.coletaSonda,
                 this.coletaTempTopo, this.coletaTempSopro, this.coletaVazaoSopro, this.gasO2, this.gasCH4, this.gasN2);
-            this.c.Dock = DockStyle.Fill;
-            this.pnGas.Controls.Add(this.c);
+            this.gcGasTopo.Dock = DockStyle.Fill;
+            this.pnGas.Controls.Add(this.gcGasTopo);
             this.pnGas.Dock = DockStyle.Top;
             this.pnGas.Height = 200;
             // 

@@ -244,7 +244,7 @@ namespace RalnoTia.WF.Formularios
         private ComboBoxEdit cbOrigemResiduo;
         private Label lblOrigem;
         private Panel pnGas;
-        private GridControl c;
+        private GridControl gcGasTopo;
         /// <summary>
         /// An AdvBandedGridView lets columns in the same band sit on different rows, so a column's
         /// place depends on its band and row index, not on the order of these fields.

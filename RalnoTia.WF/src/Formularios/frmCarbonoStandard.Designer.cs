@@ -71,7 +71,7 @@ namespace RalnoTia.WF.Formularios
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.panel5 = new System.Windows.Forms.Panel();
             this.panel13 = new System.Windows.Forms.Panel();
-            this.btSalvarAnomalia = new DevExpress.XtraEditors.SimpleButton();
+            this.btSalvarStandard = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.carbonoStandard = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -631,28 +631,28 @@ namespace RalnoTia.WF.Formularios
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
             this.panel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel13.Controls.Add(this.btSalvarAnomalia);
+            this.panel13.Controls.Add(this.btSalvarStandard);
             this.panel13.Location = new System.Drawing.Point(2, 442);
             this.panel13.Name = "panel13";
             this.panel13.Size = new System.Drawing.Size(1015, 47);
             this.panel13.TabIndex = 36;
             // 
-            // btSalvarAnomalia
+            // btSalvarStandard
             // 
-            this.btSalvarAnomalia.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btSalvarAnomalia.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
-            this.btSalvarAnomalia.Appearance.Font = new System.Drawing.Font("Arial", 9.25F);
-            this.btSalvarAnomalia.Appearance.Options.UseBackColor = true;
-            this.btSalvarAnomalia.Appearance.Options.UseFont = true;
-            this.btSalvarAnomalia.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btSalvarAnomalia.Location = new System.Drawing.Point(883, 8);
-            this.btSalvarAnomalia.Name = "btSalvarAnomalia";
-            this.btSalvarAnomalia.Size = new System.Drawing.Size(112, 25);
-            this.btSalvarAnomalia.TabIndex = 34;
-            this.btSalvarAnomalia.Text = "Carregar";
-            this.btSalvarAnomalia.ToolTip = "Salvar Alteração no Standard";
-            this.btSalvarAnomalia.ToolTipTitle = "Salvar";
-            this.btSalvarAnomalia.Click += new System.EventHandler(this.btSalvarAnomalia_Click);
+            this.btSalvarStandard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btSalvarStandard.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
+            this.btSalvarStandard.Appearance.Font = new System.Drawing.Font("Arial", 9.25F);
+            this.btSalvarStandard.Appearance.Options.UseBackColor = true;
+            this.btSalvarStandard.Appearance.Options.UseFont = true;
+            this.btSalvarStandard.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btSalvarStandard.Location = new System.Drawing.Point(883, 8);
+            this.btSalvarStandard.Name = "btSalvarStandard";
+            this.btSalvarStandard.Size = new System.Drawing.Size(112, 25);
+            this.btSalvarStandard.TabIndex = 34;
+            this.btSalvarStandard.Text = "Carregar";
+            this.btSalvarStandard.ToolTip = "Salvar Alteração no Standard";
+            this.btSalvarStandard.ToolTipTitle = "Salvar";
+            this.btSalvarStandard.Click += new System.EventHandler(this.btSalvarStandard_Click);
             // 
             // gridControl1
             // 
@@ -1343,7 +1343,7 @@ namespace RalnoTia.WF.Formularios
         private DevExpress.XtraGrid.Columns.GridColumn fim;
         private DevExpress.XtraGrid.Columns.GridColumn usuario;
         private System.Windows.Forms.Panel panel4;
-        private DevExpress.XtraEditors.SimpleButton btSalvarAnomalia;
+        private DevExpress.XtraEditors.SimpleButton btSalvarStandard;
         private System.Windows.Forms.Panel panel5;
         private DevExpress.XtraEditors.SimpleButton btExclui;
         private System.Windows.Forms.Label label5;

@@ -26,7 +26,7 @@ namespace RalnoTia.WF.Formularios
         private BoletimCarregamentoService _serviceBoletimCarregamento;
         private readonly NivelTermicoService _serviceNivelTermico;
         private readonly TaxaUtilService _serviceTaxaUtil;
-        private readonly BoletimCorridaService _serviceBoletimCorria;
+        private readonly BoletimCorridaService _serviceBoletimCorrida;
         private readonly AjustesService _serviceAjustes;
         private readonly VariaveisFacotry factory;
         private Dominio.Entidade.NivelTermico nivelTermicoTab = new Dominio.Entidade.NivelTermico();
@@ -46,7 +46,7 @@ namespace RalnoTia.WF.Formularios
             _serviceCarbonoStandard = new CarbonoStandardService(Sessao.RetornaConexaoBD());
             _serviceBoletimCarregamento = new BoletimCarregamentoService(Sessao.RetornaConexaoBD());
             _serviceNivelTermico = new NivelTermicoService(Sessao.RetornaConexaoBD());
-            _serviceBoletimCorria = new BoletimCorridaService(Sessao.RetornaConexaoBD());
+            _serviceBoletimCorrida = new BoletimCorridaService(Sessao.RetornaConexaoBD());
             _serviceAjustes = new AjustesService(Sessao.RetornaConexaoBD());
             _serviceTaxaUtil = new TaxaUtilService(Sessao.RetornaConexaoBD());
             // The "Unidade" app setting must exist. If it does not, GetValues returns null and
@@ -125,7 +125,6 @@ namespace RalnoTia.WF.Formularios
 
         private void frmCarbonoStandard_Load(object sender, EventArgs e)
         {
-            string auxconnection = Program.ConectionString;
             string consultaAuto = "SELECT CarbonoCalculado FROM [AporteTermico] where id = 1";
 
             double auxCarbonoCalculado = 0;
@@ -133,7 +132,7 @@ namespace RalnoTia.WF.Formularios
             // Assigning Checked fires check_Automacao_CheckedChanged. Setting it to true here
             // writes 1 back to the same row that was just read.
             check_Automacao.Checked = false;
-            using (SqlConnection con = new SqlConnection(auxconnection))
+            using (SqlConnection con = new SqlConnection(Program.ConectionString))
             {
                 try
                 {
@@ -167,12 +166,12 @@ namespace RalnoTia.WF.Formularios
             if (DadosUsuario.perfil == "Administrador Sistema" || DadosUsuario.perfil == "Administrador Usina")
             {
                 txtCarbono.Enabled = true;
-                btSalvarAnomalia.Enabled = true;
+                btSalvarStandard.Enabled = true;
             }
             else
             {
                 txtCarbono.Enabled = false;
-                btSalvarAnomalia.Enabled = false;
+                btSalvarStandard.Enabled = false;
             }
             txtCarbono.Text = "0";
             cbForno.Properties.DataSource = _serviceForno.Selecionar();
@@ -257,7 +256,7 @@ namespace RalnoTia.WF.Formularios
             }
         }
 
-        private void btSalvarAnomalia_Click(object sender, EventArgs e)
+        private void btSalvarStandard_Click(object sender, EventArgs e)
         {
             if (cbForno.Text != "")
             {
@@ -415,18 +414,14 @@ namespace RalnoTia.WF.Formularios
             {
                 #region variaveis usadas na operação
 
-                double auxCarbonoDesejado = auxCarbonoDesej;
-
                 // utilização fixo
-                double TendenciaVdc1 = 60;
-
-                double TaxaUtilForno = TendenciaVdc1;
+                double TaxaUtilForno = 60;
 
                 // Carbon brought in by injection per charge, scaled by the fixed 60 % utilisation.
                 // Example: taxaInjecao 120, VDC 2, gusaCarga 10 gives (120 / 2) / 10 * 0.6 = 3.6.
                 double EstimativaCarbonoInj = (nivelTermicoTab.taxaInjecao / nivelTermicoTab.VDC) / nivelTermicoTab.gusaCarga * (TaxaUtilForno / 100);
 
-                double calcA = auxCarbonoDesejado - EstimativaCarbonoInj;
+                double calcA = auxCarbonoDesej - EstimativaCarbonoInj;
 
                 // Charcoal weight is the carbon left after injection, divided by the fixed-carbon
                 // fraction and multiplied by the hot metal per charge on a wet basis. Example:
@@ -541,7 +536,6 @@ namespace RalnoTia.WF.Formularios
 
                                 if (aux.forno == 3)
                                 {
-                                    string auxconnectionGateray = Program.ConectionStringGateway;
                                     string AutoCS01 = "SELECT Id FROM [Variavel] WHERE TagInterno ='AF2SPesoCarvaoSubida01'";
                                     string AutoCS02 = "SELECT Id FROM [Variavel] WHERE TagInterno ='AF2SPesoCarvaoSubida02'";
                                     int idAutoSubida01 = 0;
@@ -549,7 +543,7 @@ namespace RalnoTia.WF.Formularios
                                     // The variable Ids are looked up by tag on the gateway
                                     // database first. If the lookup fails while values are to be
                                     // sent, the load reports the error and nothing is written.
-                                    using (SqlConnection con = new SqlConnection(auxconnectionGateray))
+                                    using (SqlConnection con = new SqlConnection(Program.ConectionStringGateway))
                                     {
                                         try
                                         {
@@ -680,7 +674,6 @@ namespace RalnoTia.WF.Formularios
 
         private void txtPrimeiraSubida_TextChanged(object sender, EventArgs e)
         {
-            double auxVariavelPrimeiraSubida = 0;
             TextBox auxSubida = (TextBox)sender;
 
             // Empty text is skipped so clearing the box while typing does not throw. Each other
@@ -708,7 +701,6 @@ namespace RalnoTia.WF.Formularios
 
         private void check_Automacao_CheckedChanged(object sender, EventArgs e)
         {
-            string auxconnection = Program.ConectionString;
             string consultaAuto = "";
 
             // Stores the checkbox state in row 1 of AporteTermico, the same flag read on Load.
@@ -721,7 +713,7 @@ namespace RalnoTia.WF.Formularios
             {
                 consultaAuto = "UPDATE AporteTermico set CarbonoCalculado = 0 where id = 1";
             }
-            using (SqlConnection con = new SqlConnection(auxconnection))
+            using (SqlConnection con = new SqlConnection(Program.ConectionString))
             {
                 try
                 {
@@ -745,7 +737,7 @@ namespace RalnoTia.WF.Formularios
                 chartTemperatura.Series.Clear();
                 chartCarbono.Series.Clear();
                 Graficos.geraGraficoCarbono(chartCarbono, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
-                Graficos.geraGraficoTmperaturaGusa(chartTemperatura, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
+                Graficos.geraGraficoTemperaturaGusa(chartTemperatura, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
 
             }
             else
@@ -770,7 +762,6 @@ namespace RalnoTia.WF.Formularios
         private void taxaUtilDia(DateTime auxData)
         {
             string series = "Serie";
-            string auxTitulo = auxData.ToString("dd/MM/yyyy");
 
             IEnumerable<TaxaUtil> taxasDia = _serviceTaxaUtil.get_taxasDia(DadosUsuario.forno, auxData);
 
@@ -949,12 +940,11 @@ namespace RalnoTia.WF.Formularios
         {
             try
             {
-                string conexaoRT = Program.ConectionString;
-                string consultaSemafaro = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@descricao,@dataHora)";
-                using (SqlConnection conexao = new SqlConnection(conexaoRT))
+                string insercaoLog = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@descricao,@dataHora)";
+                using (SqlConnection conexao = new SqlConnection(Program.ConectionString))
                 {
                     conexao.Open();
-                    SqlCommand comando = new SqlCommand(consultaSemafaro, conexao);
+                    SqlCommand comando = new SqlCommand(insercaoLog, conexao);
                     comando.Parameters.AddWithValue("@descricao", log ?? "");
                     comando.Parameters.AddWithValue("@dataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
                     comando.ExecuteNonQuery();

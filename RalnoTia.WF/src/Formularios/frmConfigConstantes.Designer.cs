@@ -65,9 +65,9 @@ public partial class frmConfigConstantes : Form
         panel10 = new Panel();
         groupBox1 = new GroupBox();
         textBox2 = new TextBox();
-        lblLama = new TextBox();
-        lblPoColetor = new TextBox();
-        lblPerdasTermicas = new TextBox();
+        txtPesoLama = new TextBox();
+        txtPesoPoColetor = new TextBox();
+        txtPerdasTermicas = new TextBox();
         label7 = new Label();
         label8 = new Label();
         label4 = new Label();
@@ -762,9 +762,9 @@ public partial class frmConfigConstantes : Form
         // groupBox1
         // 
         groupBox1.Controls.Add(textBox2);
-        groupBox1.Controls.Add(lblLama);
-        groupBox1.Controls.Add(lblPoColetor);
-        groupBox1.Controls.Add(lblPerdasTermicas);
+        groupBox1.Controls.Add(txtPesoLama);
+        groupBox1.Controls.Add(txtPesoPoColetor);
+        groupBox1.Controls.Add(txtPerdasTermicas);
         groupBox1.Controls.Add(label7);
         groupBox1.Controls.Add(label8);
         groupBox1.Controls.Add(label4);
@@ -788,26 +788,26 @@ public partial class frmConfigConstantes : Form
         textBox2.TabIndex = 1;
         textBox2.Visible = false;
         // 
-        // lblLama
+        // txtPesoLama
         // 
-        lblLama.Location = new Point(302, 86);
-        lblLama.Name = "lblLama";
-        lblLama.Size = new Size(74, 22);
-        lblLama.TabIndex = 1;
+        txtPesoLama.Location = new Point(302, 86);
+        txtPesoLama.Name = "txtPesoLama";
+        txtPesoLama.Size = new Size(74, 22);
+        txtPesoLama.TabIndex = 1;
         // 
-        // lblPoColetor
+        // txtPesoPoColetor
         // 
-        lblPoColetor.Location = new Point(302, 57);
-        lblPoColetor.Name = "lblPoColetor";
-        lblPoColetor.Size = new Size(74, 22);
-        lblPoColetor.TabIndex = 1;
+        txtPesoPoColetor.Location = new Point(302, 57);
+        txtPesoPoColetor.Name = "txtPesoPoColetor";
+        txtPesoPoColetor.Size = new Size(74, 22);
+        txtPesoPoColetor.TabIndex = 1;
         // 
-        // lblPerdasTermicas
+        // txtPerdasTermicas
         // 
-        lblPerdasTermicas.Location = new Point(302, 28);
-        lblPerdasTermicas.Name = "lblPerdasTermicas";
-        lblPerdasTermicas.Size = new Size(74, 22);
-        lblPerdasTermicas.TabIndex = 1;
+        txtPerdasTermicas.Location = new Point(302, 28);
+        txtPerdasTermicas.Name = "txtPerdasTermicas";
+        txtPerdasTermicas.Size = new Size(74, 22);
+        txtPerdasTermicas.TabIndex = 1;
         // 
         // label7
         // 

@@ -72,9 +72,9 @@ namespace RalnoTia.WF.Formularios
         private Panel panel10;
         private GroupBox groupBox1;
         private TextBox textBox2;
-        private TextBox lblLama;
-        private TextBox lblPoColetor;
-        private TextBox lblPerdasTermicas;
+        private TextBox txtPesoLama;
+        private TextBox txtPesoPoColetor;
+        private TextBox txtPerdasTermicas;
         private Label label7;
         private Label label8;
         private Label label4;
@@ -206,9 +206,9 @@ namespace RalnoTia.WF.Formularios
             if (padrao != null)
             {
                 lblID.Text = padrao.Id.ToString();
-                lblPerdasTermicas.Text = padrao.PerdasTermicas.ToString();
-                lblPoColetor.Text = padrao.PesoPoColetor.ToString();
-                lblLama.Text = padrao.PesoLama.ToString();
+                txtPerdasTermicas.Text = padrao.PerdasTermicas.ToString();
+                txtPesoPoColetor.Text = padrao.PesoPoColetor.ToString();
+                txtPesoLama.Text = padrao.PesoLama.ToString();
                 checkSonda1.Checked = padrao.Sonda == 1;
                 checkSonda2.Checked = padrao.Sonda == 2;
             }
@@ -288,9 +288,9 @@ namespace RalnoTia.WF.Formularios
                 _serviceResiduo.Alterar(residuo);
 
             var padrao = (int.TryParse(lblID.Text, out int id) ? _servicePadraoBFA.Selecionar(id) : null) ?? new PadraoBFA();
-            padrao.PerdasTermicas = LeValor(lblPerdasTermicas.Text);
-            padrao.PesoPoColetor = LeValor(lblPoColetor.Text);
-            padrao.PesoLama = LeValor(lblLama.Text);
+            padrao.PerdasTermicas = LeValor(txtPerdasTermicas.Text);
+            padrao.PesoPoColetor = LeValor(txtPesoPoColetor.Text);
+            padrao.PesoLama = LeValor(txtPesoLama.Text);
             padrao.Sonda = checkSonda1.Checked ? 1 : checkSonda2.Checked ? 2 : (int?)null;
             if (padrao.Id == 0)
                 _servicePadraoBFA.Incluir(padrao);

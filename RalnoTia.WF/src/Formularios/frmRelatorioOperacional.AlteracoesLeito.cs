@@ -22,7 +22,6 @@ namespace RalnoTia.WF.Formularios
             listaBoletimLeito.Clear();
             listaNomes.Clear();
 
-            BoletimLeito BoletimAux = new BoletimLeito();
             DataTable dt = new DataTable();
             int linha = Math.Max(16, _serviceBoletimLeito.ListaBoletimByData(data.ToShortDateString(), DadosUsuario.forno).Count() + 4);
 
@@ -314,12 +313,8 @@ namespace RalnoTia.WF.Formularios
                         item.data = DateTime.Now.ToShortDateString();
                         item.datahora = DateTime.Now;
                      
-                        var AuxLeito = new BoletimLeito();
-                        // AuxLeito ends up as the same object as item, so the entity passed to
-                        // Incluir is the listed one, already re-dated. listaBoletimLeito holds
-                        // that same reference.
-                        AuxLeito = item;
-                        _serviceBoletimLeito.Incluir(AuxLeito);
+                        // listaBoletimLeito holds this same, already re-dated, record.
+                        _serviceBoletimLeito.Incluir(item);
                     }
                 }
             }
@@ -452,7 +447,7 @@ namespace RalnoTia.WF.Formularios
                         else if(j == linha - 1)
                             dt.Columns.Add("Conta", typeof(string));
                         else
-                            dt.Columns.Add((j - 2).ToString() ?? "", typeof(string));
+                            dt.Columns.Add((j - 2).ToString(), typeof(string));
                     }
                     else
                     {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace RalnoTia.WF.Formularios
 {
@@ -159,7 +158,7 @@ namespace RalnoTia.WF.Formularios
                 }
                 // Focus returns to the grid even when loading throws, after the wait form is
                 // closed.
-                c.Focus();
+                gcCarregamento.Focus();
             }
 
             reportViewer2.RefreshReport();
@@ -173,8 +172,8 @@ namespace RalnoTia.WF.Formularios
             //Filtros nas colunas da unidade Gusa
             if (DadosUsuario.Unidade.Equals("Gusa") || DadosUsuario.Unidade.Equals("AVB"))
             {
-                (advBandedGridView1).Columns.ColumnByName("corN").OptionsColumn.AllowEdit = true;
-                (advBandedGridView1).Columns.ColumnByName("corN").AppearanceCell.BackColor = Color.AliceBlue;
+                advBandedGridView1.Columns.ColumnByName("corN").OptionsColumn.AllowEdit = true;
+                advBandedGridView1.Columns.ColumnByName("corN").AppearanceCell.BackColor = Color.AliceBlue;
                 // The iron-origin band is shown only for the Gusa and AVB units. Only those units
                 // also get the highlighted tap-number column.
                 OrigemGusa.Visible = true;
@@ -182,19 +181,18 @@ namespace RalnoTia.WF.Formularios
 
             if (DadosUsuario.Unidade.Equals("CBF"))
             {
-                ((BandedGridView)advBandedGridView1).Columns.ColumnByName("corN").OptionsColumn.AllowEdit = true;
+                advBandedGridView1.Columns.ColumnByName("corN").OptionsColumn.AllowEdit = true;
                 // CBF can edit the tap-number column but does not see the iron-origin band. Other
                 // units keep the designer defaults.
                 OrigemGusa.Visible = false;
             }
 
             //Atualizar somatória duração e gusas do dia
-            ColumnView view = c.FocusedView as ColumnView;
+            ColumnView view = gcCarregamento.FocusedView as ColumnView;
             GridColumn colunaProducao = view.Columns.ColumnByFieldName("cargaCargaHora");
             double dadoOriginal = Convert.ToDouble(view.GetRowCellValue(0, colunaProducao));
             // Writing a different value and then restoring the original makes the restore count as
-            // a change. The comment above says this refreshes the day's duration and iron totals.
-            // On an empty grid the read yields 0.
+            // a change. On an empty grid the read yields 0.
             advBandedGridView2.SetRowCellValue(0, colunaProducao, 10);
             advBandedGridView2.SetRowCellValue(0, colunaProducao, dadoOriginal);
         }
@@ -203,7 +201,7 @@ namespace RalnoTia.WF.Formularios
         {
             try
             {
-                ColumnView view = c.FocusedView as ColumnView;
+                ColumnView view = gcCarregamento.FocusedView as ColumnView;
                 try
                 {
                     // UpdateCurrentRow commits the pending cell edit first. Otherwise a value
@@ -245,8 +243,6 @@ namespace RalnoTia.WF.Formularios
                         GridColumn colunaInicio = view.Columns.ColumnByFieldName("inicio");
                         GridColumn colunaFim = view.Columns.ColumnByFieldName("final");
                         GridColumn colunaDuracao = view.Columns.ColumnByFieldName("duracao");
-                        GridColumn colunaFundida = view.Columns.ColumnByFieldName("fundidasFim");
-                        GridColumn colunaInicioFundida = view.Columns.ColumnByFieldName("fundidasInicio");
                         GridColumn colunaNroFundidas = view.Columns.ColumnByFieldName("fundidasNumero");
                         GridColumn peso = view.Columns.ColumnByFieldName("pesoReal");
                         GridColumn pesoAcumulado = view.Columns.ColumnByFieldName("pesoAcumulado");
@@ -282,19 +278,17 @@ namespace RalnoTia.WF.Formularios
                                                 // TimeSpan text. For example, 08:10 to 09:25 gives
                                                 // "01:15:00".
                                                 TimeSpan dateDif = fimHora.Subtract(inicioHora);
-                                                TimeSpan value = dateDif;
-                                                view.SetRowCellValue(aux, colunaDuracao, string.Format("{0:t}", value.ToString()));
+                                                view.SetRowCellValue(aux, colunaDuracao, string.Format("{0:t}", dateDif.ToString()));
                                             }
                                             else if (fimHora < inicioHora)
                                             {
-                                                DateTime referencia = inicioHora;
                                                 // For a tap crossing midnight, the time left until
                                                 // midnight is added to the end time. Example: a
                                                 // start of 23:48:00 and an end of 00:35:00 give 12
                                                 // minutes plus 00:35, so 00:47. Equal start and end
                                                 // times match neither branch and leave the duration
                                                 // as it was.
-                                                TimeSpan dur = new TimeSpan(23 - referencia.Hour, 60 - referencia.Minute, -referencia.Second);
+                                                TimeSpan dur = new TimeSpan(23 - inicioHora.Hour, 60 - inicioHora.Minute, -inicioHora.Second);
                                                 DateTime dif = fimHora.Add(dur);
                                                 view.SetRowCellValue(aux, colunaDuracao, string.Format("{0:HH:mm}", dif.ToLongTimeString()));
                                             }
@@ -365,15 +359,13 @@ namespace RalnoTia.WF.Formularios
                                             //Um valor menor que 60 pode indicar situações como: Início: 23:48 e Fim: 01:02
                                             if (resultado < 60 && aux != 0)
                                             {
-                                                var valW = new TimeSpan(23, 59, 0);
-                                                resultado = resultado + valW.Duration().TotalMinutes + 1; //Somado o 1 adicionalmente, ajuste do minuto 00.
+                                                resultado = resultado + new TimeSpan(23, 59, 0).Duration().TotalMinutes + 1; //Somado o 1 adicionalmente, ajuste do minuto 00.
                                             }
 
                                             //Existem casos em que o tempo de corrida pode percorrer a meia noite, logo adicionadas 24h nestes casos
                                             if (inicioHora.Day != fimHora.Day || !(fimHora.Day == dtConsultaBoletim.DateTime.Day))
                                             {
-                                                var valW = new TimeSpan(23, 59, 0);
-                                                resultado = resultado + valW.Duration().TotalMinutes + 1; //Somado o 1 adicionalmente, ajuste do minuto 00.
+                                                resultado = resultado + new TimeSpan(23, 59, 0).Duration().TotalMinutes + 1; //Somado o 1 adicionalmente, ajuste do minuto 00.
                                             }
 
                                             //TONELADAS_CORRIDAS/TEMPO_TOTAL_CORRIDA

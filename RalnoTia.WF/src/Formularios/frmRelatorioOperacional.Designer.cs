@@ -34,7 +34,7 @@ namespace RalnoTia.WF.Formularios
             this.alteracoesLeito = new System.Windows.Forms.TabPage();
             this.fechamentodia = new System.Windows.Forms.TabPage();
             this.Relatório = new System.Windows.Forms.TabPage();
-            this.c = new DevExpress.XtraGrid.GridControl();
+            this.gcCarregamento = new DevExpress.XtraGrid.GridControl();
             this.advBandedGridView2 = new DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView();
             this.gridBand16 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
@@ -165,7 +165,7 @@ namespace RalnoTia.WF.Formularios
             this.alteracoesLeito.SuspendLayout();
             this.fechamentodia.SuspendLayout();
             this.Relatório.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.c)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcCarregamento)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.advBandedGridView2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.advBandedGridView1)).BeginInit();
@@ -248,20 +248,20 @@ namespace RalnoTia.WF.Formularios
             // 
             // carregamento
             // 
-            this.carregamento.Controls.Add(this.c);
+            this.carregamento.Controls.Add(this.gcCarregamento);
             this.carregamento.Name = "carregamento";
             this.carregamento.Text = "Boletim Carregamento";
             this.carregamento.UseVisualStyleBackColor = true;
             // 
-            // c
+            // gcCarregamento
             // 
-            this.c.DataSource = this.boletimCarregamentoBindingSource;
-            this.c.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c.MainView = this.advBandedGridView2;
-            this.c.Name = "c";
-            this.c.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gcCarregamento.DataSource = this.boletimCarregamentoBindingSource;
+            this.gcCarregamento.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcCarregamento.MainView = this.advBandedGridView2;
+            this.gcCarregamento.Name = "gcCarregamento";
+            this.gcCarregamento.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.advBandedGridView2});
-            this.c.MouseMove += new System.Windows.Forms.MouseEventHandler(this.c_MouseMove);
+            this.gcCarregamento.MouseMove += new System.Windows.Forms.MouseEventHandler(this.gcCarregamento_MouseMove);
             // 
             // advBandedGridView2
             // 
@@ -590,7 +590,7 @@ namespace RalnoTia.WF.Formularios
             this.ritimoCarbono.FieldName = "ritimoCarbono";
             this.ritimoCarbono.Name = "ritimoCarbono";
             this.ritimoCarbono.Visible = true;
-            this.advBandedGridView2.GridControl = this.c;
+            this.advBandedGridView2.GridControl = this.gcCarregamento;
             this.advBandedGridView2.OptionsView.ShowGroupPanel = false;
             this.advBandedGridView2.PrintInitialize += new System.EventHandler<DevExpress.XtraGrid.Views.Base.PrintInitializeEventArgs>(this.advBandedGridView2_PrintInitialize);
             // 
@@ -1031,7 +1031,7 @@ namespace RalnoTia.WF.Formularios
             this.alteracoesLeito.ResumeLayout(false);
             this.fechamentodia.ResumeLayout(false);
             this.Relatório.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.c)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcCarregamento)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.advBandedGridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.advBandedGridView1)).EndInit();

@@ -35,7 +35,7 @@ namespace RalnoTia.WF.Formularios
 
                 if (tabControl1.SelectedIndex == 0)
                 {
-                    c.Focus();
+                    gcCarregamento.Focus();
                 }
                 else
                 {
@@ -505,7 +505,7 @@ namespace RalnoTia.WF.Formularios
         /// <summary>
         /// Retira Status de afk.
         /// </summary>
-        private void c_MouseMove(object sender, MouseEventArgs e)
+        private void gcCarregamento_MouseMove(object sender, MouseEventArgs e)
         {
             DadosUsuario.contador = 0;
         }

@@ -16,7 +16,7 @@ namespace RalnoTia.WF.Formularios
         private void preencheFechamentoDia(string data, int forno)
         {
 
-            c.FocusedView.CloseEditor(); //Precisa realizar o commit da tabela antes das alterações
+            gcCarregamento.FocusedView.CloseEditor(); //Precisa realizar o commit da tabela antes das alterações
             gridControl2.FocusedView.CloseEditor(); //Precisa realizar o commit da tabela antes das alterações
            
             reportViewer2.RefreshReport(); //Precisa rodar um dataset pra salvar todos os dados
@@ -267,8 +267,7 @@ namespace RalnoTia.WF.Formularios
                 {
                     // Worked example: gusa 60, somamp 105,000, quebra 0 gives 60 × 1000 / 105,000
                     // × 100 = 57.1. When gusa is 0, this field is 0 like the ratios above.
-                    double conver = (Convert.ToDouble(boletim.fechamentoGusa1)*1000)/(somamp * (1 + Convert.ToDouble(boletim.MPQuebra1) / 100))*100;
-                    boletim.fechamentoRendMetalico1 = conver;
+                    boletim.fechamentoRendMetalico1 = (Convert.ToDouble(boletim.fechamentoGusa1)*1000)/(somamp * (1 + Convert.ToDouble(boletim.MPQuebra1) / 100))*100;
                 }
                 else boletim.fechamentoRendMetalico1 = 0;
             }

@@ -70,7 +70,7 @@ namespace RalnoTia.WF.Formularios
         /// components starts null and holds the container for designer-created components.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private GridControl c;
+        private GridControl gcCarregamento;
         private BandedGridView bandedGridView1;
         private BandedGridColumn ch;
         private BandedGridColumn acum;
@@ -392,8 +392,7 @@ namespace RalnoTia.WF.Formularios
             InitializeComponent();
 
             // Each service gets the result of its own Sessao.RetornaConexaoBD call rather than one
-            // shared value. Keep this shape unless a shared connection is wanted for every
-            // service.
+            // shared value.
             _serviceAnaliseCorrida = new ServiceAnaliseCorrida(Sessao.RetornaConexaoBD());
             _serviceBoletimCorrida = new BoletimCorridaService(Sessao.RetornaConexaoBD());
             _serviceAnaliseEscoria = new ServiceAnaliseEscoria(Sessao.RetornaConexaoBD());
@@ -416,7 +415,7 @@ namespace RalnoTia.WF.Formularios
 
         private void salvarInformacoesCarregamento()
         {
-            c.FocusedView.CloseEditor();
+            gcCarregamento.FocusedView.CloseEditor();
             boletimCarregamentoBindingSource.EndEdit();
             boletimCarregamentoTableAdapter.Update(this.boletimCarregamentoDataSet.BoletimCarregamento);
             editouCarregamento = false;
@@ -446,7 +445,7 @@ namespace RalnoTia.WF.Formularios
                     if (camposLeito[k] == null)
                         continue;
                     typeof(BoletimLeito).GetProperty(camposLeito[k] + "_Nome").SetValue(listaBoletimLeito[i], gridView2.GetRowCellValue(k + 4, gridView2.Columns[2]).ToString());
-                    typeof(BoletimLeito).GetProperty(camposLeito[k] + "_Valor").SetValue(listaBoletimLeito[i], (double?)Convert.ToDouble(gridView2.GetRowCellValue(k + 4, gridView2.Columns[i + 3])));
+                    typeof(BoletimLeito).GetProperty(camposLeito[k] + "_Valor").SetValue(listaBoletimLeito[i], Convert.ToDouble(gridView2.GetRowCellValue(k + 4, gridView2.Columns[i + 3])));
                 }
                 _serviceBoletimLeito.Alterar(listaBoletimLeito[i]);
             }

@@ -1,6 +1,5 @@
 namespace RalnoTia.InfraEstrutura.Data.Migrations
 {
-    using System;
     using System.Data.Entity.Migrations;
     
     public partial class SondaColumnsMigration : DbMigration

@@ -1,13 +1,8 @@
 namespace RalnoTia.InfraEstrutura.Data.Migrations
 {
-    using System;
     using System.CodeDom.Compiler;
-    using System.Data.Entity.Infrastructure.Annotations;
     using System.Data.Entity.Migrations;
-    using System.Data.Entity.Migrations.Builders;
     using System.Data.Entity.Migrations.Infrastructure;
-    using System.Data.Entity.Migrations.Model;
-    using System.Data.Entity.Migrations.Utilities;
     using System.Resources;
 
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
@@ -15,7 +10,7 @@ namespace RalnoTia.InfraEstrutura.Data.Migrations
     {
         public override void Up()
         {
-            this.CreateTable(
+            CreateTable(
                 "dbo.TaxaUtil",
                 c => new
                     {
@@ -34,7 +29,7 @@ namespace RalnoTia.InfraEstrutura.Data.Migrations
         
         public override void Down()
         {
-            this.DropTable("dbo.TaxaUtil");
+            DropTable("dbo.TaxaUtil");
         }
 
         string IMigrationMetadata.Id

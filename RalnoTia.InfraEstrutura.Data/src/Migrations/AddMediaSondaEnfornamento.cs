@@ -1,18 +1,17 @@
 namespace RalnoTia.InfraEstrutura.Data.Migrations
 {
-    using System;
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
     using System.Resources;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.1.3-40302")]
-    public sealed class AddStatusCargaColumns : DbMigration, IMigrationMetadata
+    public sealed class AddMediaSondaEnfornamento : DbMigration, IMigrationMetadata
     {
-        private readonly ResourceManager Resources = new ResourceManager(typeof(AddStatusCargaColumns));
+        private readonly ResourceManager Resources = new ResourceManager(typeof(AddMediaSondaEnfornamento));
         
         string IMigrationMetadata.Id
         {
-            get { return "202105190013286_BFA03"; }
+            get { return "202010061436027_vBFA_02"; }
         }
         
         string IMigrationMetadata.Source
@@ -27,14 +26,12 @@ namespace RalnoTia.InfraEstrutura.Data.Migrations
         
         public override void Up()
         {
-            AddColumn("dbo.StatusCarga", "SondaRelatorio", c => c.Double());
-            AddColumn("dbo.StatusCarga", "Intervalo", c => c.String(maxLength: 100));
+            AddColumn("dbo.Medias", "SondaEnfornamento", c => c.Double());
         }
         
         public override void Down()
         {
-            DropColumn("dbo.StatusCarga", "Intervalo");
-            DropColumn("dbo.StatusCarga", "SondaRelatorio");
+            DropColumn("dbo.Medias", "SondaEnfornamento");
         }
     }
 }

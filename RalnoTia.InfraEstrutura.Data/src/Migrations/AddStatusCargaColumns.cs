@@ -1,18 +1,17 @@
 namespace RalnoTia.InfraEstrutura.Data.Migrations
 {
-    using System;
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
     using System.Resources;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EntityFramework.Migrations", "6.1.3-40302")]
-    public sealed class AddMediaSondaEnfornamento : DbMigration, IMigrationMetadata
+    public sealed class AddStatusCargaColumns : DbMigration, IMigrationMetadata
     {
-        private readonly ResourceManager Resources = new ResourceManager(typeof(AddMediaSondaEnfornamento));
+        private readonly ResourceManager Resources = new ResourceManager(typeof(AddStatusCargaColumns));
         
         string IMigrationMetadata.Id
         {
-            get { return "202010061436027_vBFA_02"; }
+            get { return "202105190013286_BFA03"; }
         }
         
         string IMigrationMetadata.Source
@@ -27,12 +26,14 @@ namespace RalnoTia.InfraEstrutura.Data.Migrations
         
         public override void Up()
         {
-            AddColumn("dbo.Medias", "SondaEnfornamento", c => c.Double());
+            AddColumn("dbo.StatusCarga", "SondaRelatorio", c => c.Double());
+            AddColumn("dbo.StatusCarga", "Intervalo", c => c.String(maxLength: 100));
         }
         
         public override void Down()
         {
-            DropColumn("dbo.Medias", "SondaEnfornamento");
+            DropColumn("dbo.StatusCarga", "Intervalo");
+            DropColumn("dbo.StatusCarga", "SondaRelatorio");
         }
     }
 }

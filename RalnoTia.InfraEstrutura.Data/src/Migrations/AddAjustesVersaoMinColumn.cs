@@ -1,32 +1,27 @@
 namespace RalnoTia.InfraEstrutura.Data.Migrations
 {
-    using System;
     using System.CodeDom.Compiler;
-    using System.Data.Entity.Infrastructure.Annotations;
     using System.Data.Entity.Migrations;
-    using System.Data.Entity.Migrations.Builders;
     using System.Data.Entity.Migrations.Infrastructure;
-    using System.Data.Entity.Migrations.Model;
-    using System.Data.Entity.Migrations.Utilities;
     using System.Resources;
 
     [GeneratedCode("EntityFramework.Migrations", "6.4.4")]
-    public sealed class AlterAjustesVersaoMinLength : DbMigration, IMigrationMetadata
+    public sealed class AddAjustesVersaoMinColumn : DbMigration, IMigrationMetadata
     {
         public override void Up()
         {
-            this.AlterColumn("dbo.Ajustes", "versaoMin", c => c.String(maxLength: 100));
+            AddColumn("dbo.Ajustes", "versaoMin", c => c.Int(nullable: false));
             
         }
         
         public override void Down()
         {
-            this.AlterColumn("dbo.Ajustes", "versaoMin", c => c.Int(false,false));
+            DropColumn("dbo.Ajustes", "versaoMin");
         }
 
         string IMigrationMetadata.Id
         {
-            get { return "202307101906368_v82"; }
+            get { return "202307101858436_v81"; }
         }
         
         string IMigrationMetadata.Source
@@ -39,6 +34,6 @@ namespace RalnoTia.InfraEstrutura.Data.Migrations
             get { return Resources.GetString("Target"); }
         }
 
-        private readonly ResourceManager Resources = new ResourceManager(typeof(AlterAjustesVersaoMinLength));
+        private readonly ResourceManager Resources = new ResourceManager(typeof(AddAjustesVersaoMinColumn));
 }
 }

@@ -1,7 +1,7 @@
 namespace RalnoTia.Servico
 {
     /// <summary>
-    /// Members take implicit values 0 to 3 in declaration order, so reordering changes their
+    /// Members take implicit values 0 to 4 in declaration order, so reordering changes their
     /// numbers.
     /// </summary>
     public enum eTipoConexao

@@ -19,7 +19,7 @@ namespace RalnoTia.WF
         readonly UsuarioService _servicoUsuario;
         readonly ServiceAnaliseCorrida _serviceAnaliseGusa;
         readonly ServiceAnaliseEscoria _serviceAnaliseEscoria;
-        VariaveisFacotry factory;
+        VariaveisFactory factory;
         readonly List<Pirometria> _listaItensPirometria;
         private readonly AjustesService _serviceAjustes;
         readonly IndicesBFAService _indicesBFAService;
@@ -239,7 +239,7 @@ namespace RalnoTia.WF
             _serviceVariaveis = new VariaveisService(_db);
             _indicesBFAService = new IndicesBFAService(_db);
             _indicesBFAVariaveisService = new IndicesBFAVariaveisService(_db);
-            factory = new VariaveisFacotry(DadosUsuario.forno);
+            factory = new VariaveisFactory(DadosUsuario.forno);
             ajustes = new Ajustes();
             label47.Text = Program.VersaoAtual;
         }

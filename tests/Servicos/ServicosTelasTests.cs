@@ -102,7 +102,7 @@ namespace RalnoTia.Tests.Servicos
             var af3 = Db.Set<Variaveis>().Single(v => v.Variavel == "TaxaInjecaoFinos" && v.Forno == 3);
 
             Assert.Equal(af3.Id, new VariaveisService(Db).SelecionarVariavel("TaxaInjecaoFinos", 3).Id);
-            Assert.Equal(1500, new VariaveisFacotry(3).TemperaturaGusa().Valor);
+            Assert.Equal(1500, new VariaveisFactory(3).TemperaturaGusa().Valor);
         }
 
         [Fact]

@@ -14,9 +14,8 @@ namespace RalnoTia.Servico.Servicos
         public Dominio.Ajustes SelecionaAjuste(int forno)
         {
             // With no ordering, the database decides which row comes first when several match.
-            var ajuste = Selecionar().Where(p => p.Forno == forno).FirstOrDefault();
             // Callers never receive null; an empty Ajustes stands for no match.
-            return ajuste ?? new Dominio.Ajustes();
+            return Selecionar().Where(p => p.Forno == forno).FirstOrDefault() ?? new Dominio.Ajustes();
         }
     }
 }

@@ -19,8 +19,7 @@ namespace RalnoTia.Servico.Servicos
         {
             // The query stays deferred and runs only when enumerated, so the context must still be
             // alive at that point.
-            var resultado = _db.Alarmes.OrderBy(p => p.Id);
-            return resultado;
+            return _db.Alarmes.OrderBy(p => p.Id);
         }
 
         public IEnumerable<Dominio.Alarmes> RetornaAlarmes()
@@ -38,28 +37,24 @@ namespace RalnoTia.Servico.Servicos
         {
             // This matches the calendar day of Data_Inicio, whatever the time of day. Results are
             // untracked and deferred.
-            var resultado = _db.Alarmes.Where(p => p.Data_Inicio.Day == data.Day && p.Data_Inicio.Month == data.Month && p.Data_Inicio.Year == data.Year).AsNoTracking().OrderByDescending(p => p.Data_Inicio);
-            return resultado;
+            return _db.Alarmes.Where(p => p.Data_Inicio.Day == data.Day && p.Data_Inicio.Month == data.Month && p.Data_Inicio.Year == data.Year).AsNoTracking().OrderByDescending(p => p.Data_Inicio);
         }
 
         public IEnumerable<Dominio.Alarmes> RetornaAlarmeLocal(string local)
         {
             // This returns at most the 20 highest Ids among today's alarms for this location.
-            var resultado = _db.Alarmes.Where(p => p.Local == local && p.Data_Inicio.Day == DateTime.Now.Day && p.Data_Inicio.Month == DateTime.Now.Month && p.Data_Inicio.Year == DateTime.Now.Year).AsNoTracking().OrderByDescending(p => p.Id).Take(20);
-            return resultado;
+            return _db.Alarmes.Where(p => p.Local == local && p.Data_Inicio.Day == DateTime.Now.Day && p.Data_Inicio.Month == DateTime.Now.Month && p.Data_Inicio.Year == DateTime.Now.Year).AsNoTracking().OrderByDescending(p => p.Id).Take(20);
         }
 
         public Dominio.Alarmes SelecionarAlarme(string local)
         {
             // Returns the highest-Id alarm for the location, or null when none exists.
-            var resultado = SelecionarConsultaAsNoTraking().Where(p => p.Local == local).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
-            return resultado;
+            return SelecionarConsultaAsNoTracking().Where(p => p.Local == local).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
         }
 
         public Dominio.Alarmes SelecionarAlarmeExibicao(string local)
         {
-            var resultado = SelecionarConsultaAsNoTraking().Where(p => p.Local == local).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
-            return resultado;
+            return SelecionarConsultaAsNoTracking().Where(p => p.Local == local).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
         }
 
         public Dominio.Alarmes AlterarNovo(Dominio.Alarmes entidade)
@@ -69,9 +64,9 @@ namespace RalnoTia.Servico.Servicos
                 // Searches only entities already tracked in memory. Attaching a second instance
                 // with a key that is already tracked throws in Entity Framework, so the tracked
                 // copy is detached first.
-                var origional = _db.Alarmes.Local.SingleOrDefault(p => p.Id == entidade.Id);
-                if (origional != null)
-                    _db.Entry(origional).State = EntityState.Detached;
+                var original = _db.Alarmes.Local.SingleOrDefault(p => p.Id == entidade.Id);
+                if (original != null)
+                    _db.Entry(original).State = EntityState.Detached;
                 // Marking the whole entity as Modified writes every column, not just the ones that
                 // changed.
                 _db.Entry(entidade).State = EntityState.Modified;

@@ -18,24 +18,21 @@ namespace RalnoTia.Servico.Servicos
         {
             // Supplier analyses are excluded here and fetched separately by
             // ListaAnaliseFornecedor. Sorting by OrigemAnalise happens in memory after loading.
-            var resultado = _db.Set<Dominio.Analise>().Where(p => p.CodigoLote == codigoLote && p.OrigemAnalise != "Fornecedor").ToList().OrderBy(p => p.OrigemAnalise);
-            return resultado;
+            return _db.Set<Dominio.Analise>().Where(p => p.CodigoLote == codigoLote && p.OrigemAnalise != "Fornecedor").ToList().OrderBy(p => p.OrigemAnalise);
         }
 
         public Dominio.Analise ListaAnaliseFornecedor(Int32 codigoLote)
         {
             // Returns one supplier analysis for the batch. With no ordering, which row comes first
-            // when several match is left to the database.
-            var resultado = _db.Analise.Where(p => p.CodigoLote.Equals(codigoLote) && p.OrigemAnalise == "Fornecedor").FirstOrDefault();
-            // Callers never receive null; an empty Analise means none was found.
-            return resultado ?? new Dominio.Analise();
+            // when several match is left to the database. Callers never receive null; an empty
+            // Analise means none was found.
+            return _db.Analise.Where(p => p.CodigoLote.Equals(codigoLote) && p.OrigemAnalise == "Fornecedor").FirstOrDefault() ?? new Dominio.Analise();
         }
 
         public Dominio.Analise ListaAnaliseExternas(Int32 codigoLote)
         {
             // Same rule as ListaAnaliseFornecedor, but for rows whose origin is exactly "Externa".
-            var resultado = _db.Analise.Where(p => p.CodigoLote.Equals(codigoLote) && p.OrigemAnalise == "Externa").FirstOrDefault();
-            return resultado ?? new Dominio.Analise();
+            return _db.Analise.Where(p => p.CodigoLote.Equals(codigoLote) && p.OrigemAnalise == "Externa").FirstOrDefault() ?? new Dominio.Analise();
         }
     }
 }

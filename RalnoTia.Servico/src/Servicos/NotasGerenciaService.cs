@@ -19,7 +19,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public override IEnumerable<Dominio.NotasGerencia> Selecionar()
         {
-            return SelecionarConsultaAsNoTraking().ToList();
+            return SelecionarConsultaAsNoTracking().ToList();
         }
     }
 }

@@ -68,7 +68,7 @@ namespace RalnoTia.Servico.Servicos
             return _db.Set<T>();
         }
 
-        public IQueryable<T> SelecionarConsultaAsNoTraking()
+        public IQueryable<T> SelecionarConsultaAsNoTracking()
         {
             return _db.Set<T>().AsNoTracking();
         }

@@ -26,10 +26,10 @@ namespace RalnoTia.Servico.Validacao
             entidade.Validar();
             // A row with the entity's own Id is not counted, so checking an already saved user
             // does not clash with itself.
-            var tmp = _db.Usuarios
+            var outrosComMesmoLogin = _db.Usuarios
                 .Where(q => q.Login == entidade.Login && q.Id != entidade.Id)
                 .Select(q => q.Id).Count();
-            if (tmp > 0) throw new CampoInvalidoException("Login");
+            if (outrosComMesmoLogin > 0) throw new CampoInvalidoException("Login");
             return true;
         }
 

@@ -28,7 +28,7 @@ namespace RalnoTia.WF.Formularios
         private readonly TaxaUtilService _serviceTaxaUtil;
         private readonly BoletimCorridaService _serviceBoletimCorrida;
         private readonly AjustesService _serviceAjustes;
-        private readonly VariaveisFacotry factory;
+        private readonly VariaveisFactory factory;
         private Dominio.Entidade.NivelTermico nivelTermicoTab = new Dominio.Entidade.NivelTermico();
         string unidade;
 
@@ -52,7 +52,7 @@ namespace RalnoTia.WF.Formularios
             // The "Unidade" app setting must exist. If it does not, GetValues returns null and
             // First() throws while the form is being built.
             unidade = ConfigurationManager.AppSettings.GetValues("Unidade").First();
-            factory = new VariaveisFacotry(DadosUsuario.Forno);
+            factory = new VariaveisFactory(DadosUsuario.Forno);
             // Enter in this box recalculates the charcoal weight for the typed target.
             txtCarbonoProcesso.KeyDown += new KeyEventHandler(TxtCarbonoProcesso_KeyDown);
         }

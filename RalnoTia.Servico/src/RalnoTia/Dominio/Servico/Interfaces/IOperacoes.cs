@@ -22,6 +22,6 @@ namespace RalnoTia.Dominio.Servico.Interfaces
         /// </summary>
         IQueryable<T> SelecionarConsulta();
 
-        IQueryable<T> SelecionarConsultaAsNoTraking();
+        IQueryable<T> SelecionarConsultaAsNoTracking();
     }
 }

@@ -4,11 +4,11 @@ namespace RalnoTia.Servico.ServicosVariaveis
 {
     using Dominio = RalnoTia.Dominio.Entidade;
 
-    public class VariaveisFacotry
+    public class VariaveisFactory
     {
         private readonly int _forno;
 
-        public VariaveisFacotry(int forno)
+        public VariaveisFactory(int forno)
         {
             _forno = forno;
         }

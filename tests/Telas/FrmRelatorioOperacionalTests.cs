@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -43,11 +44,13 @@ namespace RalnoTia.Tests.Telas
 
         private void Executa(string metodo) => Aciona(form, metodo, form, EventArgs.Empty);
 
-        private void Abre()
+        /// <summary>Opens the screen as the menu does and returns the messages its Load showed.</summary>
+        private List<string> Abre()
         {
             form = new frmRelatorioOperacional();
-            form.Show();
+            var mensagens = Respondendo(() => form.Show());
             Application.DoEvents();
+            return mensagens;
         }
 
         private BoletimCorrida Corrida(int numero) =>
@@ -178,10 +181,11 @@ namespace RalnoTia.Tests.Telas
             Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = Hoje, CodigoCorridaDia = 1, AnaliseCaO = 41 });
             Db.Set<AnaliseCorridaEscoria>().Add(new AnaliseCorridaEscoria { Forno = 1, Date = Hoje, CodigoCorridaDia = 2, AnaliseCaO = 40 });
             Db.SaveChanges();
-            Abre();
 
-            Aciona(form, "FillboletimCorridas", Hoje);
+            Assert.Empty(Abre());
 
+            var view = Campo<AdvBandedGridView>(form, "advBandedGridView1");
+            Assert.Equal(4.5, view.GetRowCellValue(1, view.Columns.ColumnByFieldName("gusaC")));
             Assert.Equal(4.5, Corrida(2).gusaC);
             Assert.Equal(40, Corrida(2).escoriaCaO);
             Assert.Equal(41, Corrida(1).escoriaCaO);

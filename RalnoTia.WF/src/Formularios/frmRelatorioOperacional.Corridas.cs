@@ -134,6 +134,7 @@ namespace RalnoTia.WF.Formularios
                 CordenadasMain.Y = 57;
                 splashScreenManager1.SplashFormLocation = CordenadasMain;
                 splashScreenManager1.ShowWaitForm();
+                FillboletimCorridas(DateTime.Now.Date.ToShortDateString());
                 // Both fills use the current date and the user's furnace, whatever the date picker
                 // later holds.
                 boletimCorridaTableAdapter.FillByCorrida(this.boletimCarregamentoDataSet.BoletimCorrida, DadosUsuario.forno, DateTime.Now.Date.ToShortDateString());
